@@ -1,0 +1,586 @@
+using System;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    public partial class G_VanDerMeer : Form
+    {
+        /// <summary>
+        /// The window is shown first and then asked to load its results.
+        /// </summary>
+        public void button_Resutados_VanDerMeer_Galgavel_Click(object sender, EventArgs e)
+        {
+            this.Result_VanDerMeer_galgavel.Show();
+            this.Result_VanDerMeer_galgavel.carregar_resultados();
+        }
+
+        public void textBox_peso_blocos_TextChanged(object sender, EventArgs e)
+        {
+            mudar_textbox_pesos();
+        }
+
+        public void textBox_result_TextChanged(object sender, EventArgs e)
+        {
+            mudar_textbox_pesos();
+        }
+
+        private void button_Calcular2_Click(object sender, EventArgs e)
+        {
+            // The counter goes up before parsing, so a click that ends in the error message still
+            // counts as a calculation for the save check.
+            contador_calcular2++;
+
+            try
+            {
+                double gamaa = GetDouble(textBox_peso_blocos_manto.Text);
+                double gama = GetDouble(textBox_peso_volumico_blocos.Text);
+                double Rc = GetDouble(textBox_cota_coroamento.Text);
+                double n_blocos = GetDouble(textBox_numero_blocos.Text);
+                double n_camadas = GetDouble(textBox_numero_camadas.Text);
+                double coeficiente_camada = GetDouble(textBox_coeficiente_kdelta.Text);
+                double P = GetDouble(textBox_porosidade.Text);
+                double A = 0;
+                // B is the crest width, r is the layer thickness and A is the units per area, all
+                // from the cube root of armour weight over specific weight. Example: weight 27,
+                // specific weight 1, 3 crest units, 2 layers, coefficient 1, porosity 40 gives B =
+                // 9, r = 6 and A = 2 · 0.6 · (1/27)^(1/3) = 0.4.
+                double B = n_blocos * coeficiente_camada * Math.Pow((gamaa/gama),1.0/3.0);
+                double r = n_camadas * coeficiente_camada * Math.Pow((gamaa/gama),1.0/3.0);
+                // Porosity is entered as a percentage, so 40 means 0.40 here. A uses the inverse
+                // ratio (gama/gamaa), unlike B and r.
+                A = (n_camadas * coeficiente_camada * (1.0 - (P/100.0)) * Math.Pow((gama/gamaa), 1.0 / 3.0));
+
+                textBox_area_manto.Text = A.ToString("N2");
+                textBox_espessura_camadas.Text = r.ToString("N2");
+                textBox_largura_coroamento.Text = B.ToString("N2");
+
+                // Filter weights are taken as fixed fractions of the armour weight: second layer
+                // W/10, third layer W/200, core W/4000. Example: W = 20 gives 2, 0.1 and 0.005.
+                double gama_na_agua_2 = gamaa/10;
+                double gama_na_agua_3 = gamaa/200;
+                double gama_na_agua_nucleo = gamaa / 4000;
+
+                // The decimal places shrink as the value grows, so each label keeps about four
+                // significant digits. The bands meet at 1, 10, 100 and 1000, and each boundary
+                // value falls in the lower band; exactly 1 gets 4 decimals.
+                if (gama_na_agua_2 <= 1)
+                {
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2,4);
+                }
+                if (gama_na_agua_2 > 1 && gama_na_agua_2 <= 10)
+                {
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 3);
+                }
+                if (gama_na_agua_2 > 10 && gama_na_agua_2 <= 100)
+                {
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 2);
+                }
+                if (gama_na_agua_2 > 100 && gama_na_agua_2 <= 1000)
+                {
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 1);
+                }
+                if (gama_na_agua_2 > 1000)
+                {
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 0);
+                }
+
+                if (gama_na_agua_3 <= 1)
+                {
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 4);
+                }
+                if (gama_na_agua_3 > 1 && gama_na_agua_3 <= 10)
+                {
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 3);
+                }
+                if (gama_na_agua_3 > 10 && gama_na_agua_3 <= 100)
+                {
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 2);
+                }
+                if (gama_na_agua_3 > 100 && gama_na_agua_3 <= 1000)
+                {
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 1);
+                }
+                if (gama_na_agua_3 > 1000)
+                {
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 0);
+                }
+
+                if (gama_na_agua_nucleo <= 1)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 4);
+                }
+                if (gama_na_agua_nucleo > 1 && gama_na_agua_nucleo <= 10)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 3);
+                }
+                if (gama_na_agua_nucleo > 10 && gama_na_agua_nucleo <= 100)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 2);
+                }
+                if (gama_na_agua_nucleo > 100 && gama_na_agua_nucleo <= 1000)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 1);
+                }
+                if (gama_na_agua_nucleo > 1000)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 0);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+
+            // This runs after the try/catch, so the sketch is refreshed or hidden even when the
+            // inputs failed to parse.
+            textbox_desenho();
+        }
+
+        /// <summary>
+        /// This clears the layer inputs, outputs and sketch. The armour weight and specific weight
+        /// stay, since they come from the pre-design result.
+        /// </summary>
+        public void button_Novo2_Click(object sender, EventArgs e)
+        {
+            this.textBox_area_manto.Clear();
+            this.textBox_coeficiente_kdelta.Clear();
+            this.textBox_cota_coroamento.Clear();
+            this.textBox_espessura_camadas.Clear();
+            this.textBox_largura_coroamento.Clear();
+            this.textBox_numero_blocos.Clear();
+            this.textBox_numero_camadas.Clear();
+            this.textBox_porosidade.Clear();
+
+            this.textBox_desenho_altura_onda.Clear();
+            this.textBox_desenho_blocos_camada2.Clear();
+            this.textBox_desenho_blocos_camada3.Clear();
+            this.textBox_desenho_blocos_manto.Clear();
+            this.textBox_desenho_blocos_nucleo.Clear();
+            this.textBox_desenho_cota_coroamento.Clear();
+            this.textBox_desenho_graus.Clear();
+            this.textBox_desenho_largura_coroamento.Clear();
+            this.textBox_desenho_rc_galgamento.Clear();
+
+            this.textBox_desenho_espessura_manto.Clear();
+            this.textBox_desenho_alfa.Clear();
+            this.textBox_desenho_altura_agua_acima_obra.Clear();
+            this.textBox_desenho_obra_submersa.Clear();
+            this.textBox_desenho_profundidade.Clear();
+        }
+
+        private void button_Guardar2_Click(object sender, EventArgs e)
+        {
+            // Both save counters go up before the check. Saving is allowed only while saves do not
+            // outnumber calculations.
+            contador_guardar_interno2++;
+            Result_seccao_transversal.contador_guardar2_++;
+            // If the user saves twice after one calculation, the second save takes the else
+            // branch.
+            if (contador_calcular2 >= contador_guardar_interno2)
+            {
+                //informação obra a guardar
+                string obra = "Low-Crested - Van Der Meer (Rock)";
+
+                //Colunas da tabela de informação geral a guardar
+                double W_mb2 = Math.Round(GetDouble(textBox_peso_blocos_manto.Text), 2);
+                double gama2 = Math.Round(GetDouble(textBox_peso_volumico_blocos.Text), 2);
+                double cota_coroamento2 = Math.Round(GetDouble(textBox_cota_coroamento.Text), 2);
+                double num_camadas2 = Math.Round(GetDouble(textBox_numero_camadas.Text), 2);
+                double coeficiente_camada2 = Math.Round(GetDouble(textBox_coeficiente_kdelta.Text), 2);
+                double porosidade_camada2 = Math.Round(GetDouble(textBox_porosidade.Text), 2);
+                double blocos_coroamento2 = Math.Round(GetDouble(textBox_numero_blocos.Text), 2);
+                double blocos_unidade_area2 = Math.Round(GetDouble(textBox_area_manto.Text), 2);
+                double largura_coroamento2 = Math.Round(GetDouble(textBox_largura_coroamento.Text), 2);
+                double esp_camadas2 = Math.Round(GetDouble(textBox_espessura_camadas.Text), 2);
+
+
+                //Guardar resultados
+                Listas.list_obra.Add(obra);
+                Listas.blocos_manto.Add(W_mb2);
+                Listas.peso_volumico_blocos.Add(gama2);
+                Listas.cota_coroamento.Add(cota_coroamento2);
+                Listas.camadas_manto.Add(num_camadas2);
+                Listas.coeficiente_camada.Add(coeficiente_camada2);
+                Listas.porosidade_camada.Add(porosidade_camada2);
+                Listas.blocos_no_coroamento.Add(blocos_coroamento2);
+                Listas.blocos_unidade_area.Add(blocos_unidade_area2);
+                Listas.largura_coroamento.Add(largura_coroamento2);
+                Listas.espessura_camadas.Add(esp_camadas2);
+
+                label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
+                label_num_resultados_guardados2.Visible = true;
+            }
+            else
+            {
+                MessageBox.Show("You did not calculate the last input data.", "ATTENTION", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // This undoes the local increment so a refused save does not use up the next
+                // calculation.
+                this.contador_guardar_interno2--;
+                button_Calcular.Focus();
+            }
+        }
+
+        public void button_Ver_resultados_2_Click(object sender, EventArgs e)
+        {
+            this.Result_seccao_transversal_acesso.Show();
+            this.Result_seccao_transversal_acesso.carregar_resultados();
+        }
+
+        private void button_Calcular_Guardar_2_Click(object sender, EventArgs e)
+        {
+
+            //variaveis
+            int num_elem_w = Listas.list_w_VanDerMeer_Galgavel.Count;
+            double W_mb2_, gama2_;
+
+            // With an empty series nothing is saved and the counter is left unchanged.
+            if (num_elem_w == 0)
+            {
+                MessageBox.Show("The table results related to the armour layer blocks unit weight pre-design is empty.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            if (num_elem_w > 0)
+            {
+                // The shared counter is raised by the whole series length before any row is
+                // computed.
+                Result_seccao_transversal.contador_guardar2_ += num_elem_w;
+                if (comboBox_Parametros_VanDerMeer.Text == "Armour Units Specific Weight")
+                {
+                    try
+                    {
+                        //informação obra a guardar
+                        string obra = "Low-Crested - Van Der Meer (Rock)";
+
+                        // Rc, block count, layers, coefficient and porosity stay fixed from the
+                        // text boxes for every row. Only the weight, and here also the specific
+                        // weight, vary from row to row.
+                        double Rc = GetDouble(textBox_cota_coroamento.Text);
+                        double n_blocos = GetDouble(textBox_numero_blocos.Text);
+                        double n_camadas = GetDouble(textBox_numero_camadas.Text);
+                        double coeficiente_camada = GetDouble(textBox_coeficiente_kdelta.Text);
+                        double P = GetDouble(textBox_porosidade.Text);
+                        double A = 0, B = 0;
+                        for (int i = 0; i <= (num_elem_w - 1); i = i + 1)
+                        {
+                            W_mb2_ = Listas.list_w_VanDerMeer_Galgavel[i];
+                            gama2_ = Listas.list_gamas_VanDerMeer_Galgavel[i];
+                            // Results are rounded to 2 decimals before storing, to match what the
+                            // single save stores from the N2 text boxes.
+                            B = Math.Round(n_blocos * coeficiente_camada * Math.Pow((W_mb2_ / gama2_), 1.0 / 3.0), 2);
+                            double esp_camadas222 = Math.Round(n_camadas * coeficiente_camada * Math.Pow((W_mb2_ / gama2_), 1.0 / 3.0), 2);
+                            A = Math.Round(n_camadas * coeficiente_camada * (1.0 - (P / 100.0)) * Math.Pow((gama2_ / W_mb2_), 1.0 / 3.0), 2);
+
+                            //Guardar resultados
+                            Listas.list_obra.Add(obra);
+                            Listas.blocos_manto.Add(W_mb2_);
+                            Listas.peso_volumico_blocos.Add(gama2_);
+                            Listas.cota_coroamento.Add(Rc);
+                            Listas.camadas_manto.Add(n_camadas);
+                            Listas.coeficiente_camada.Add(coeficiente_camada);
+                            Listas.porosidade_camada.Add(P);
+                            Listas.blocos_no_coroamento.Add(n_blocos);
+                            Listas.blocos_unidade_area.Add(A);
+                            Listas.largura_coroamento.Add(B);
+                            Listas.espessura_camadas.Add(esp_camadas222);
+                            // The label shows the counter, which was already raised for the full
+                            // series, so the same total appears on every pass.
+                            label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
+                            label_num_resultados_guardados2.Visible = true;
+                        }
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
+
+                    textbox_desenho();
+                }
+
+
+                // For any other sensitivity parameter, one specific weight from the text box is
+                // applied to every weight in the series.
+                if (comboBox_Parametros_VanDerMeer.Text != "Armour Units Specific Weight")
+                {
+                    try
+                    {
+                        //informação obra a guardar
+                        string obra = "Low-Crested - Van Der Meer (Rock)";
+
+                        double gama = GetDouble(textBox_peso_volumico_blocos.Text);
+                        double Rc = GetDouble(textBox_cota_coroamento.Text);
+                        double n_blocos = GetDouble(textBox_numero_blocos.Text);
+                        double n_camadas = GetDouble(textBox_numero_camadas.Text);
+                        double coeficiente_camada = GetDouble(textBox_coeficiente_kdelta.Text);
+                        double P = GetDouble(textBox_porosidade.Text);
+                        double A = 0, B = 0;
+                        for (int i = 0; i <= (num_elem_w - 1); i = i + 1)
+                        {
+                            W_mb2_ = Listas.list_w_VanDerMeer_Galgavel[i];
+                            B = Math.Round(n_blocos * coeficiente_camada * Math.Pow((W_mb2_ / gama), 1.0 / 3.0), 2);
+                            double esp_camadas222 = Math.Round(n_camadas * coeficiente_camada * Math.Pow((W_mb2_ / gama), 1.0 / 3.0), 2);
+                            A = Math.Round(n_camadas * coeficiente_camada * (1.0 - (P / 100.0)) * Math.Pow((gama / W_mb2_), 1.0 / 3.0), 2);
+
+                            //Guardar resultados
+                            Listas.list_obra.Add(obra);
+                            Listas.blocos_manto.Add(W_mb2_);
+                            Listas.peso_volumico_blocos.Add(gama);
+                            Listas.cota_coroamento.Add(Rc);
+                            Listas.camadas_manto.Add(n_camadas);
+                            Listas.coeficiente_camada.Add(coeficiente_camada);
+                            Listas.porosidade_camada.Add(P);
+                            Listas.blocos_no_coroamento.Add(n_blocos);
+                            Listas.blocos_unidade_area.Add(A);
+                            Listas.largura_coroamento.Add(B);
+                            Listas.espessura_camadas.Add(esp_camadas222);
+                            label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
+                            label_num_resultados_guardados2.Visible = true;
+                        }
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
+
+                    textbox_desenho();
+                }
+            }
+        }
+
+        /// <summary>
+        /// This opens the same coefficients dialog as the porosity help button, modally.
+        /// </summary>
+        private void button_ajuda_coeficiente_k_delta_Click(object sender, EventArgs e)
+        {
+            this.Coeficientes_SeccaoTransversal_Acesso.ShowDialog();
+        }
+
+        private void button_ajuda_prosidade_camada_Click(object sender, EventArgs e)
+        {
+            this.Coeficientes_SeccaoTransversal_Acesso.ShowDialog();
+        }
+
+        /// <summary>
+        /// This runs whenever the pre-design weight or its result changes. It clears every computed
+        /// and sketch field so that results from the old weight are never left on screen. It then
+        /// sets what can be edited according to the sensitivity mode in the combo box.
+        /// </summary>
+        public void mudar_textbox_pesos()
+        {
+            this.textBox_peso_blocos_manto.Clear();
+            this.textBox_peso_volumico_blocos.Clear();
+            this.textBox_largura_coroamento.Clear();
+            this.textBox_espessura_camadas.Clear();
+            this.textBox_area_manto.Clear();
+
+            //De desenho
+            this.textBox_desenho_altura_onda.Clear();
+            this.textBox_desenho_blocos_camada2.Clear();
+            this.textBox_desenho_blocos_camada3.Clear();
+            this.textBox_desenho_blocos_manto.Clear();
+            this.textBox_desenho_blocos_nucleo.Clear();
+            this.textBox_desenho_cota_coroamento.Clear();
+            this.textBox_desenho_graus.Clear();
+            this.textBox_desenho_largura_coroamento.Clear();
+            this.textBox_desenho_rc_galgamento.Clear();
+
+            this.textBox_desenho_espessura_manto.Clear();
+            this.textBox_desenho_altura_agua_acima_obra.Clear();
+            this.textBox_desenho_obra_submersa.Clear();
+            this.textBox_desenho_profundidade.Clear();
+
+            this.textBox_desenho_alfa.Visible = false;
+
+            if (comboBox_Parametros_VanDerMeer.Text == ("No Sens. Analysis"))
+            {
+                // With no sensitivity analysis, the armour weight is copied from the pre-design
+                // result box.
+                this.textBox_peso_blocos_manto.Text = this.textBox_result.Text;
+
+                try
+                {
+                    double W;
+                    // The specific weight shown here is taken from textBox_peso_blocos and
+                    // reformatted to N2. If that parse fails, the related fields are blanked
+                    // instead.
+                    W = GetDouble(textBox_peso_blocos.Text);
+                    this.textBox_peso_volumico_blocos.Text = W.ToString("N2");
+                }
+                catch
+                {
+                    this.textBox_peso_volumico_blocos.Text = "";
+
+                    this.textBox_peso_blocos_manto.Clear();
+                    this.textBox_peso_volumico_blocos.Clear();
+                    this.textBox_largura_coroamento.Clear();
+                    this.textBox_espessura_camadas.Clear();
+                    this.textBox_area_manto.Clear();
+                }
+
+                this.textBox_peso_blocos_manto.Enabled = true;
+                this.textBox_peso_volumico_blocos.Enabled = true;
+                this.textBox_largura_coroamento.Enabled = true;
+                this.textBox_espessura_camadas.Enabled = true;
+                this.textBox_area_manto.Enabled = true;
+
+                this.label_area_manto.Enabled = true;
+                this.label_espessura_camadas.Enabled = true;
+                this.label_largura_coroamento.Enabled = true;
+                this.label_peso_blocos_manto.Enabled = true;
+                this.label_peso_volumico.Enabled = true;
+            }
+
+            if (comboBox_Parametros_VanDerMeer.Text == ("Armour Units Specific Weight"))
+            {
+                // In this mode both inputs vary per row of the saved series, so the text boxes
+                // hold a marker text rather than a number and are disabled.
+                this.textBox_peso_blocos_manto.Text = "Anal. Sens.";
+                this.textBox_peso_volumico_blocos.Text = "Anal. Sens.";
+
+                this.textBox_peso_blocos_manto.Enabled = false;
+                this.textBox_peso_volumico_blocos.Enabled = false;
+                this.textBox_largura_coroamento.Enabled = false;
+                this.textBox_espessura_camadas.Enabled = false;
+                this.textBox_area_manto.Enabled = false;
+
+                this.label_area_manto.Enabled = false;
+                this.label_espessura_camadas.Enabled = false;
+                this.label_largura_coroamento.Enabled = false;
+                this.label_peso_blocos_manto.Enabled = false;
+                this.label_peso_volumico.Enabled = false;
+            }
+
+            if ((comboBox_Parametros_VanDerMeer.Text != ("Armour Units Specific Weight")) && (comboBox_Parametros_VanDerMeer.Text != ("No Sens. Analysis")))
+            {
+                // In the other sensitivity modes only the weight varies, so the specific weight
+                // stays editable.
+                this.textBox_peso_blocos_manto.Text = "Anal. Sens.";
+
+                try
+                {
+                    double W;
+                    W = GetDouble(textBox_peso_blocos.Text);
+                    this.textBox_peso_volumico_blocos.Text = W.ToString("N2");
+                }
+                catch
+                {
+                    this.textBox_peso_volumico_blocos.Text = "";
+
+                    this.textBox_peso_blocos_manto.Clear();
+                    this.textBox_peso_volumico_blocos.Clear();
+                    this.textBox_largura_coroamento.Clear();
+                    this.textBox_espessura_camadas.Clear();
+                    this.textBox_area_manto.Clear();
+                }
+
+                this.textBox_peso_blocos_manto.Enabled = false;
+                this.textBox_peso_volumico_blocos.Enabled = true;
+                this.textBox_largura_coroamento.Enabled = false;
+                this.textBox_espessura_camadas.Enabled = false;
+                this.textBox_area_manto.Enabled = false;
+
+                this.label_area_manto.Enabled = false;
+                this.label_espessura_camadas.Enabled = false;
+                this.label_largura_coroamento.Enabled = false;
+                this.label_peso_blocos_manto.Enabled = false;
+                this.label_peso_volumico.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// The sketch labels are filled only in the single-result mode. Any value that fails to
+        /// parse hides every label rather than showing a partial sketch.
+        /// </summary>
+        public void textbox_desenho()
+        {
+            if (comboBox_Parametros_VanDerMeer.Text == ("No Sens. Analysis"))
+            {
+                try
+                {
+                    // The weight and specific weight are copied again here, so the sketch uses the
+                    // same values as the input boxes.
+                    this.textBox_peso_blocos_manto.Text = this.textBox_result.Text;
+
+                    double W;
+                    W = GetDouble(textBox_peso_blocos.Text);
+                    this.textBox_peso_volumico_blocos.Text = W.ToString("N2");
+
+                    // The submerged-structure labels belong to another layout and always stay
+                    // hidden in this form.
+                    this.textBox_desenho_obra_submersa.Visible = false;
+                    this.textBox_desenho_profundidade.Visible = false;
+                    this.textBox_desenho_altura_agua_acima_obra.Visible = false;
+
+                    this.textBox_desenho_altura_onda.Visible = true;
+                    this.textBox_desenho_blocos_camada2.Visible = true;
+                    this.textBox_desenho_blocos_camada3.Visible = true;
+                    this.textBox_desenho_blocos_manto.Visible = true;
+                    this.textBox_desenho_blocos_nucleo.Visible = true;
+                    this.textBox_desenho_cota_coroamento.Visible = true;
+                    this.textBox_desenho_graus.Visible = true;
+                    this.textBox_desenho_largura_coroamento.Visible = true;
+                    this.textBox_desenho_rc_galgamento.Visible = true;
+
+                    this.textBox_desenho_espessura_manto.Visible = true;
+                    this.textBox_desenho_alfa.Visible = true;
+
+                    double altura_onda = GetDouble(textBoxAltura_onda.Text);
+                    double cota_coroamento = GetDouble(textBox_cota_coroamento.Text);
+                    double espessura_camadas = GetDouble(textBox_espessura_camadas.Text);
+                    double graus = GetDouble(textBox_graus.Text);
+                    double largura_coroamento = GetDouble(textBox_largura_coroamento.Text);
+                    double Rc = GetDouble(textBox_Rc.Text);
+
+                    textBox_desenho_cota_coroamento.Text = "C = " + cota_coroamento.ToString("N2");
+                    textBox_desenho_altura_onda.Text = "Hs = " + altura_onda.ToString("N2");
+
+                    // The armour label reuses the text box string as is, so it shows whatever
+                    // format the pre-design result has.
+                    textBox_desenho_blocos_manto.Text = "w = " + textBox_peso_blocos_manto.Text;
+                    textBox_desenho_espessura_manto.Text = "r = " + espessura_camadas.ToString("N2");
+
+                    textBox_desenho_graus.Text = "= " + graus.ToString("N0") + "º";
+                    textBox_desenho_largura_coroamento.Text = "B = " + largura_coroamento.ToString("N2");
+                    textBox_desenho_rc_galgamento.Text = "Rc = " + Rc.ToString("N2");
+                }
+                catch
+                {
+                    this.textBox_desenho_altura_onda.Visible = false;
+                    this.textBox_desenho_blocos_camada2.Visible = false;
+                    this.textBox_desenho_blocos_camada3.Visible = false;
+                    this.textBox_desenho_blocos_manto.Visible = false;
+                    this.textBox_desenho_blocos_nucleo.Visible = false;
+                    this.textBox_desenho_cota_coroamento.Visible = false;
+                    this.textBox_desenho_graus.Visible = false;
+                    this.textBox_desenho_largura_coroamento.Visible = false;
+                    this.textBox_desenho_rc_galgamento.Visible = false;
+
+                    this.textBox_desenho_espessura_manto.Visible = false;
+                    this.textBox_desenho_alfa.Visible = false;
+                    this.textBox_desenho_altura_agua_acima_obra.Visible = false;
+                    this.textBox_desenho_obra_submersa.Visible = false;
+                    this.textBox_desenho_profundidade.Visible = false;
+                }
+            }
+
+            // In any sensitivity mode there is no single section to draw, so all sketch labels are
+            // hidden.
+            if (comboBox_Parametros_VanDerMeer.Text != ("No Sens. Analysis"))
+            {
+                this.textBox_desenho_altura_onda.Visible = false;
+                this.textBox_desenho_blocos_camada2.Visible = false;
+                this.textBox_desenho_blocos_camada3.Visible = false;
+                this.textBox_desenho_blocos_manto.Visible = false;
+                this.textBox_desenho_blocos_nucleo.Visible = false;
+                this.textBox_desenho_cota_coroamento.Visible = false;
+                this.textBox_desenho_graus.Visible = false;
+                this.textBox_desenho_largura_coroamento.Visible = false;
+                this.textBox_desenho_rc_galgamento.Visible = false;
+
+                this.textBox_desenho_espessura_manto.Visible = false;
+                this.textBox_desenho_alfa.Visible = false;
+                this.textBox_desenho_altura_agua_acima_obra.Visible = false;
+                this.textBox_desenho_obra_submersa.Visible = false;
+                this.textBox_desenho_profundidade.Visible = false;
+            }
+        }
+    }
+}
