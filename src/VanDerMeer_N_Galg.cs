@@ -5,9 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WindowsFormsApplication1.Properties;
 using WindowsFormsApplication1.Forms_informacao;
-using WindowsFormsApplication1.Galga_Vertical;
 using System.Globalization;
-using WindowsFormsApplication1.MainForms;
 using Microsoft.Win32;
 namespace WindowsFormsApplication1
 {

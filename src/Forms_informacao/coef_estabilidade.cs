@@ -7,7 +7,7 @@ namespace WindowsFormsApplication1.Forms_informacao
     public partial class coef_estabilidade : Form
     {
         private Panel panel1;
-        private PictureBox pictureBox1;
+        protected PictureBox pictureBox1;
         private Button button_ok_Permeabilidade;
 
         protected override void Dispose(bool disposing)
