@@ -46,6 +46,27 @@ namespace WindowsFormsApplication1
         }
 
         //-----------------------------
+        /// <summary>
+        /// Loads the whole file, closing it, and hands the readers a reader on which every empty
+        /// element holds an empty CDATA child. The writers put an empty box out as <x />, and the
+        /// readers' fixed Read() counts expect <x>text</x>; with the child both read alike.
+        /// </summary>
+        private static XmlReader Abrir_leitor(string file_name_full)
+        {
+            XmlDocument documento = new XmlDocument();
+            documento.PreserveWhitespace = true;
+            documento.Load(file_name_full);
+            foreach (XmlElement elemento in documento.GetElementsByTagName("*").Cast<XmlElement>().ToList())
+            {
+                if (!elemento.HasChildNodes)
+                {
+                    elemento.AppendChild(documento.CreateCDataSection(""));
+                }
+            }
+            return XmlReader.Create(new StringReader(documento.OuterXml));
+        }
+
+        //-----------------------------
         private static int GetInt(string value)
         {
             int result = 0;
@@ -236,7 +257,7 @@ namespace WindowsFormsApplication1
 
 
                 System.Xml.XmlReader reader;
-                reader = System.Xml.XmlReader.Create(file_name_full);
+                reader = Abrir_leitor(file_name_full);
 
 
                 // Reads the whole document. If several known names occur, the last one decides
@@ -277,7 +298,7 @@ namespace WindowsFormsApplication1
             file_name = file_name_full;
 
             System.Xml.XmlReader reader;
-            reader = System.Xml.XmlReader.Create(file_name_full);
+            reader = Abrir_leitor(file_name_full);
 
 
             while (reader.Read())
@@ -346,7 +367,7 @@ namespace WindowsFormsApplication1
                                          )
         {
             System.Xml.XmlReader reader;
-            reader = System.Xml.XmlReader.Create(file_name_full);
+            reader = Abrir_leitor(file_name_full);
 
 
             // Elements before the Hudson root, and files with a different root, are passed over
@@ -384,8 +405,8 @@ namespace WindowsFormsApplication1
                                     if (reader.Name == ("Parametro_em_análise"))
                                     {
                                         // Moves to the child's text node. Each block assumes the
-                                        // element holds text; an element with no text would move
-                                        // the fixed read counts out of step.
+                                        // element holds a child; Abrir_leitor gives an empty
+                                        // element an empty one, so the read counts stay in step.
                                         reader.Read();
                                         // Unrecognised tokens leave the combo box with its
                                         // previous text.
@@ -859,7 +880,7 @@ namespace WindowsFormsApplication1
                                          )
         {
             System.Xml.XmlReader reader;
-            reader = System.Xml.XmlReader.Create(file_name_full);
+            reader = Abrir_leitor(file_name_full);
 
 
             while (reader.Read())
@@ -1398,7 +1419,7 @@ namespace WindowsFormsApplication1
                                               )
         {
             System.Xml.XmlReader reader;
-            reader = System.Xml.XmlReader.Create(file_name_full);
+            reader = Abrir_leitor(file_name_full);
 
 
             while (reader.Read())
@@ -1942,7 +1963,7 @@ namespace WindowsFormsApplication1
                                         )
         {
             System.Xml.XmlReader reader;
-            reader = System.Xml.XmlReader.Create(file_name_full);
+            reader = Abrir_leitor(file_name_full);
 
 
             while (reader.Read())
@@ -2551,7 +2572,7 @@ namespace WindowsFormsApplication1
                                         )
         {
             System.Xml.XmlReader reader;
-            reader = System.Xml.XmlReader.Create(file_name_full);
+            reader = Abrir_leitor(file_name_full);
 
 
             while (reader.Read())

@@ -19,6 +19,23 @@ namespace WindowsFormsApplication1
         /// </summary>
         public Form formulario_activo;
 
+        /// <summary>
+        /// One instance of each input form, created when its formulation is first chosen; the
+        /// readers fill the controls of these same instances.
+        /// </summary>
+        private Hudson_N_Galg hudson;
+        private VanDerMeer_N_Galg vanDerMeer_N_Galg;
+
+        public Hudson_N_Galg Hudson
+        {
+            get { return hudson ?? (hudson = new Hudson_N_Galg()); }
+        }
+
+        public VanDerMeer_N_Galg VanDerMeer_NG
+        {
+            get { return vanDerMeer_N_Galg ?? (vanDerMeer_N_Galg = new VanDerMeer_N_Galg()); }
+        }
+
         private void comboBox_tipo_obra_SelectedIndexChanged(object sender, EventArgs e)
         {
             comboBox_formulacao.Items.Clear();
@@ -36,6 +53,12 @@ namespace WindowsFormsApplication1
         private void comboBox_formulacao_SelectedIndexChanged(object sender, EventArgs e)
         {
             Form formulario = null;
+            string formulacao = comboBox_formulacao.Text;
+            if (comboBox_tipo_obra.Text == "Non-Overtopping Structures")
+            {
+                if (formulacao == "Hudson - General") { formulario = Hudson; }
+                if (formulacao == "van der Meer - Rock") { formulario = VanDerMeer_NG; }
+            }
             mostrar_formulario(formulario);
         }
 
@@ -89,10 +112,33 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void abrir(double formulacao, string file_name_full, string file_name)
         {
+            if (formulacao == 1)
+            {
+                Hudson_N_Galg f = Hudson;
+                ClassOpenClose.xmlRead_Hudson(file_name_full, file_name, comboBox_tipo_obra, comboBox_formulacao, this, f.comboBox_Parametros_Hudson, f.comboBox_parametro_determinar, f.radioButton_graus, f.radioButton_H_V, f.textBox_valor_inicial, f.textBox_valor_final, f.textBox_incremento, f.textBoxAltura_onda, f.textBox_coef_estabilidade, f.textBox_peso_blocos, f.textBox_peso_agua, f.textBox_graus, f.textBox_H, f.textBox_V, f.textBox_result, f.textBox_cota_coroamento, f.textBox_numero_camadas, f.textBox_coeficiente_kdelta, f.textBox_porosidade, f.textBox_numero_blocos, f.textBox_area_manto, f.textBox_largura_coroamento, f.textBox_espessura_camadas);
+            }
+            if (formulacao == 2)
+            {
+                VanDerMeer_N_Galg f = VanDerMeer_NG;
+                ClassOpenClose.xmlRead_VDM_NG(file_name_full, file_name, comboBox_tipo_obra, comboBox_formulacao, this, f.comboBox_Parametros_VanDerMeer, f.radioButton_graus, f.radioButton_H_V, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.textBox_valor_inicial, f.textBox_valor_final, f.textBox_incremento, f.textBoxAltura_onda, f.textBox_graus, f.textBox_H, f.textBox_V, f.textBox_NumeroOnda, f.textBox_areaErodida, f.textBox_periodoOnda, f.textBox_comprimentoOnda, f.textBox_Permeabilidade, f.textBox_peso_blocos, f.textBox_peso_agua, f.textBoxIrribaren_M, f.textBox_irribaren_MC, f.textBox_TipoDeRebentacao, f.textBox_sinal_maiormenor, f.textBox_declividade, f.textBox_result, f.textBox_cota_coroamento, f.textBox_numero_camadas, f.textBox_coeficiente_kdelta, f.textBox_porosidade, f.textBox_numero_blocos, f.textBox_area_manto, f.textBox_largura_coroamento, f.textBox_espessura_camadas);
+            }
         }
 
+        /// <summary>
+        /// Saves the form now shown, under the root name its reader expects.
+        /// </summary>
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (formulario_activo == hudson && hudson != null)
+            {
+                Hudson_N_Galg f = hudson;
+                ClassOpenClose.xmlWrite_Hudson("Estrutura_Não_Galgável__Formulação_de_Hudson_Genérica", f.comboBox_Parametros_Hudson, f.comboBox_parametro_determinar, f.radioButton_graus, f.radioButton_H_V, f.textBox_valor_inicial.Text, f.textBox_valor_final.Text, f.textBox_incremento.Text, f.textBoxAltura_onda.Text, f.textBox_coef_estabilidade.Text, f.textBox_peso_blocos.Text, f.textBox_peso_agua.Text, f.textBox_graus.Text, f.textBox_H.Text, f.textBox_V.Text, f.textBox_result.Text, f.textBox_cota_coroamento.Text, f.textBox_numero_camadas.Text, f.textBox_coeficiente_kdelta.Text, f.textBox_porosidade.Text, f.textBox_numero_blocos.Text, f.textBox_area_manto.Text, f.textBox_largura_coroamento.Text, f.textBox_espessura_camadas.Text);
+            }
+            if (formulario_activo == vanDerMeer_N_Galg && vanDerMeer_N_Galg != null)
+            {
+                VanDerMeer_N_Galg f = vanDerMeer_N_Galg;
+                ClassOpenClose.xmlWrite_VDM_NG("Estrutura_Não_Galgável__Formulação_VanDerMeer_Enrocamento", f.comboBox_Parametros_VanDerMeer, f.radioButton_graus, f.radioButton_H_V, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.textBox_valor_inicial.Text, f.textBox_valor_final.Text, f.textBox_incremento.Text, f.textBoxAltura_onda.Text, f.textBox_graus.Text, f.textBox_H.Text, f.textBox_V.Text, f.textBox_NumeroOnda.Text, f.textBox_areaErodida.Text, f.textBox_periodoOnda.Text, f.textBox_comprimentoOnda.Text, f.textBox_Permeabilidade.Text, f.textBox_peso_blocos.Text, f.textBox_peso_agua.Text, f.textBoxIrribaren_M.Text, f.textBox_irribaren_MC.Text, f.textBox_TipoDeRebentacao.Text, f.textBox_declividade.Text, f.textBox_result.Text, f.textBox_cota_coroamento.Text, f.textBox_numero_camadas.Text, f.textBox_coeficiente_kdelta.Text, f.textBox_porosidade.Text, f.textBox_numero_blocos.Text, f.textBox_area_manto.Text, f.textBox_largura_coroamento.Text, f.textBox_espessura_camadas.Text);
+            }
         }
     }
 }

@@ -195,7 +195,7 @@ namespace WindowsFormsApplication1
                 Listas.list_w_hudson.Clear();
                 DataGridView Datagridview = dataGridView_result;
                 Datagridview.Rows.Clear();
-                // Only contador_guardar_ is reset here; contador_guardar keeps its value.
+                // contador_guardar_ sets contador_guardar itself, so both read 0 afterwards.
                 Hudson_N_Galg.contador_guardar_ = 0;
             }
         }
@@ -226,6 +226,7 @@ namespace WindowsFormsApplication1
                 Listas.list_gamaw_hudson.RemoveAt(valor_linha - 1);
                 Listas.list_coef_hudson.RemoveAt(valor_linha - 1);
                 Listas.list_w_hudson.RemoveAt(valor_linha - 1);
+                Hudson_N_Galg.contador_guardar--;
                 carregar_resultados();
             }
             return;

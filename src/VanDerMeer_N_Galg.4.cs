@@ -118,6 +118,17 @@ namespace WindowsFormsApplication1
             }
         }
         /// <summary>
+        /// Shows the single Run and Add buttons with no sensitivity analysis and the combined
+        /// ones otherwise, then sets the weight boxes for the new mode.
+        /// </summary>
+        private void comboBox_Parametros_VanDerMeer_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool sem_analise = comboBox_Parametros_VanDerMeer.Text == "No Sens. Analysis";
+            button_Calcular.Visible = button_GUARDAR.Visible = button_Calcular2.Visible = button_Guardar2.Visible = sem_analise;
+            button_calcular_guardar.Visible = button_Calcular_Guardar_2.Visible = !sem_analise;
+            mudar_textbox_pesos();
+        }
+        /// <summary>
         /// Fills the cross-section drawing labels, but only with no sensitivity analysis, because a
         /// series has no single section to draw. If any value fails to parse, the whole drawing is
         /// hidden, so it is never shown partly filled.
@@ -379,8 +390,8 @@ namespace WindowsFormsApplication1
         //guardar
         private void button_Guardar2_Click(object sender, EventArgs e)
         {
-            // Both counters are incremented before the check. The internal one is undone below
-            // when the save is refused.
+            // Both counters are incremented before the check. Both are undone below when the
+            // save is refused.
             contador_guardar_interno2++;
             Result_seccao_transversal.contador_guardar2_++;
             // A save is accepted only if there have been at least as many calculations as saves.
@@ -432,8 +443,10 @@ namespace WindowsFormsApplication1
             else
             {
                 MessageBox.Show("You did not calculate the last input data.", "ATTENTION", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // Rolls back the internal count, so the next save after a calculation is accepted.
+                // Rolls back both counts, so the next save after a calculation is accepted and the
+                // cross-section table keeps the length of its lists.
                 contador_guardar_interno2--;
+                Result_seccao_transversal.contador_guardar2_--;
                 button_Calcular.Focus();
             }
         }

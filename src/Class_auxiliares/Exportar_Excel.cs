@@ -52,5 +52,47 @@ namespace WindowsFormsApplication1.Class_auxiliares
             folha.Columns.AutoFit();
             excelApp.Visible = true;
         }
+
+        public void CriarFicheiro_Hudson_NG()
+        {
+            CriarFolha("Hudson", "", "Design Wave Height (m)", "Slope Angle (º)", "Slope Angle (H/V)", "Armour Units Specific Weight (kN/m3)", "Water Specific Weight (kN/m3)", "Stability Coefficient", "Armour Layer Blocks Unit Weight (kN)");
+            for (i = 0; i < Hudson_N_Galg.contador_guardar; i++)
+            {
+                EscreverLinha(Listas.list_h_hudson[i], Listas.list_graus_hudson[i], Listas.list_inclin_H_hudson[i] + " / " + Listas.list_inclin_V_hudson[i], Listas.list_gamas_hudson[i], Listas.list_gamaw_hudson[i], Listas.list_coef_hudson[i], Listas.list_w_hudson[i]);
+            }
+        }
+
+        public void FormatarFicheiro_Hudson()
+        {
+            FormatarFolha();
+        }
+
+        public void CriarFicheiro_seccao_transversal()
+        {
+            CriarFolha("Seccao_transversal", "", "Type of Structure / Formulation", "Armour Layer Blocks Unit Weight (kN)", "Material Blocks Specific Weight (kN/m3)", "Crest Elevation (m)", "Number of Quarrystone  ", "Layer Coefficient", "Cover Layer Porosity", "Number of Stones", "Placing Density ", "Crest Width (m)", "Thickness of Armour Layer (m)");
+            for (i = 0; i < Result_seccao_transversal.contador_guardar2; i++)
+            {
+                EscreverLinha(Listas.list_obra[i], Listas.blocos_manto[i], Listas.peso_volumico_blocos[i], Listas.cota_coroamento[i], Listas.camadas_manto[i], Listas.coeficiente_camada[i], Listas.porosidade_camada[i], Listas.blocos_no_coroamento[i], Listas.blocos_unidade_area[i], Listas.largura_coroamento[i], Listas.espessura_camadas[i]);
+            }
+        }
+
+        public void FormatarFicheiro_seccao_transversal()
+        {
+            FormatarFolha();
+        }
+
+        public void CriarFicheiro_vanDerMeer_Enrocamento_NG()
+        {
+            CriarFolha("VanDerMeer_Enrocamento_NG", "", "Armour Layer Blocks Unit Weight (kN)", "Design Wave Height (m)", "Slope Angle (º)", "Slope Angle (H/V)", "Number of Incident Waves", "Relative Eroded Area", "Mean Wave Period (s)", "Deepwater Wave Length (m)", "Notational Permeability ", "Deepwater Wave Steepness", "Armour Units Specific Weight (kN/m3)", "Water Specific Weight (kN/m3)", "Mean Iribarren Number", "Critical Iribarren Number", "Breaking Type");
+            for (i = 0; i < VanDerMeer_N_Galg.contador_guardar; i++)
+            {
+                EscreverLinha(Listas.list_w_VanDerMeer_N_gal[i], Listas.list_h_VanDerMeer_N_gal[i], Listas.list_incl_graus_VanDerMeer_N_gal[i], Listas.list_incl_H_VanDerMeer_N_gal[i] + " / " + Listas.list_incl_V_VanDerMeer_N_gal[i], Listas.list_num_onda_VanDerMeer_N_gal[i], Listas.list_area_VanDerMeer_N_gal[i], Listas.list_tm_VanDerMeer_N_gal[i], Listas.list_lom_VanDerMeer_N_gal[i], Listas.list_permeabilidade_VanDerMeer_N_gal[i], Listas.list_sm_VanDerMeer_N_gal[i], Listas.list_gamas_VanDerMeer_N_gal[i], Listas.list_gamaw_VanDerMeer_N_gal[i], Listas.list_em_VanDerMeer_N_gal[i], Listas.list_emc_VanDerMeer_N_gal[i], Listas.list_O_M_VanDerMeer_N_gal[i]);
+            }
+        }
+
+        public void FormatarFicheiro_vanDerMeer_Enrocamento_NG()
+        {
+            FormatarFolha();
+        }
     }
 }
