@@ -170,8 +170,8 @@ namespace WindowsFormsApplication1
 
         private void button_Guardar2_Click(object sender, EventArgs e)
         {
-            // Both save counters go up before the check. Saving is allowed only while saves do not
-            // outnumber calculations.
+            // Both save counters go up before the check, and both are undone when the save is
+            // refused. Saving is allowed only while saves do not outnumber calculations.
             contador_guardar_interno2++;
             Result_seccao_transversal.contador_guardar2_++;
             // If the user saves twice after one calculation, the second save takes the else
@@ -213,9 +213,10 @@ namespace WindowsFormsApplication1
             else
             {
                 MessageBox.Show("You did not calculate the last input data.", "ATTENTION", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // This undoes the local increment so a refused save does not use up the next
-                // calculation.
+                // This undoes both increments so a refused save does not use up the next
+                // calculation and the cross-section table keeps the length of its lists.
                 this.contador_guardar_interno2--;
+                Result_seccao_transversal.contador_guardar2_--;
                 button_Calcular.Focus();
             }
         }
@@ -581,6 +582,55 @@ namespace WindowsFormsApplication1
                 this.textBox_desenho_obra_submersa.Visible = false;
                 this.textBox_desenho_profundidade.Visible = false;
             }
+        }
+
+        /// <summary>
+        /// Sensitivity run: sweeps the parameter named in the combo from the start value to the
+        /// end value by the step, running and adding one row to the results lists per step.
+        /// </summary>
+        private void button_calcular_guardar_Click(object sender, EventArgs e)
+        {
+            TextBox caixa = null;
+            switch (comboBox_Parametros_VanDerMeer.Text)
+            {
+                case "Design Wave Height": caixa = textBoxAltura_onda; break;
+                case "Slope Angle (º)": caixa = textBox_graus; radioButton_graus.Checked = true; break;
+                case "Armour Units Specific Weight": caixa = textBox_peso_blocos; break;
+                case "Number of Incident Waves": caixa = textBox_NumeroOnda; break;
+                case "Crest Freeboard": caixa = textBox_Rc; break;
+                case "Mean Wave Period": caixa = textBox_periodoOnda; radioButton_PeriodoOnda.Checked = true; break;
+                case "Peak Wave Period": caixa = textBox_periodo_onda_pico; radioButton_periodo_pico.Checked = true; break;
+                case "Relative Eroded Area": caixa = textBox_areaErodida; break;
+                case "Notational Permeability": caixa = textBox_Permeabilidade; break;
+            }
+            try
+            {
+                double inicial = GetDouble(textBox_valor_inicial.Text);
+                double final = GetDouble(textBox_valor_final.Text);
+                double incremento = GetDouble(textBox_incremento.Text);
+                for (double valor = inicial; valor <= final; valor += incremento)
+                {
+                    caixa.Text = valor.ToString();
+                    button_Calcular_Click_1(sender, e);
+                    button_GUARDAR_Click(sender, e);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        /// <summary>
+        /// Shows the single Run and Add buttons with no sensitivity analysis and the combined
+        /// ones otherwise, then sets the weight boxes for the new mode.
+        /// </summary>
+        private void comboBox_Parametros_VanDerMeer_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool sem_analise = comboBox_Parametros_VanDerMeer.Text == "No Sens. Analysis";
+            button_Calcular.Visible = button_GUARDAR.Visible = button_Calcular2.Visible = button_Guardar2.Visible = sem_analise;
+            button_calcular_guardar.Visible = button_Calcular_Guardar_2.Visible = !sem_analise;
+            mudar_textbox_pesos();
         }
     }
 }

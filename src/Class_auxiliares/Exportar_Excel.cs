@@ -94,5 +94,19 @@ namespace WindowsFormsApplication1.Class_auxiliares
         {
             FormatarFolha();
         }
+
+        public void CriarFicheiro_vanDerMeer_Galgavel()
+        {
+            CriarFolha("VanDerMeer_Galgavel", "", "Armour Layer Blocks Unit Weight (kN)", "Design Wave Height (m)", "Slope Angle (º)", "Slope Angle (H/V) ", "Armour Units Specific Weight (kN/m3)", "Water Specific Weight (kN/m3)", "Number of Incident Waves", "Crest Freeboard (m)", "Mean Wave Period (s)", "Mean Deepwater Wave Length", "Peak Wave Period (s)", "Peak Deepwater Wave Length", "Relative Eroded Area", "Notational Permeability ", "Mean Deepwater Wave Steepness", "Peak Deepwater Wave Steepness", "Mean Iribarren Number", "Critical Iribarren Number", "Breaking Type", "Reduction Factor", "Relation Rc/H", "The limit was verified?");
+            for (i = 0; i < G_VanDerMeer.contador_guardar; i++)
+            {
+                EscreverLinha(Listas.list_w_VanDerMeer_Galgavel[i], Listas.list_h_VanDerMeer_Galgavel[i], Listas.list_graus_VanDerMeer_Galgavel[i], Listas.list_H_VanDerMeer_Galgavel[i] + " / " + Listas.list_V_VanDerMeer_Galgavel[i], Listas.list_gamas_VanDerMeer_Galgavel[i], Listas.list_gamaw_VanDerMeer_Galgavel[i], Listas.list_num_onda_VanDerMeer_Galgavel[i], Listas.list_rc_VanDerMeer_Galgavel[i], Listas.list_tm_VanDerMeer_Galgavel[i], Listas.list_lom_VanDerMeer_Galgavel[i], Listas.list_tp_VanDerMeer_Galgavel[i], Listas.list_lop_VanDerMeer_Galgavel[i], Listas.list_area_VanDerMeer_Galgavel[i], Listas.list_permeabilidade_VanDerMeer_Galgavel[i], Listas.list_sm_VanDerMeer_Galgavel[i], Listas.list_sop_VanDerMeer_Galgavel[i], Listas.list_em_VanDerMeer_Galgavel[i], Listas.list_emc_VanDerMeer_Galgavel[i], Listas.list_O_M_VanDerMeer_Galgavel[i], Listas.list_fi_VanDerMeer_Galgavel[i], Listas.list_rc_sobre_h_VanDerMeer_Galgavel[i], Listas.list_verif_VanDerMeer_Galgavel[i]);
+            }
+        }
+
+        public void FormatarFicheiro_vanDerMeer_Galgavel()
+        {
+            FormatarFolha();
+        }
     }
 }
