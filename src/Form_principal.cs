@@ -26,6 +26,7 @@ namespace WindowsFormsApplication1
         private Hudson_N_Galg hudson;
         private VanDerMeer_N_Galg vanDerMeer_N_Galg;
         private G_VanDerMeer g_VanDerMeer;
+        private Powell_Allsop powell_Allsop;
 
         public Hudson_N_Galg Hudson
         {
@@ -35,6 +36,11 @@ namespace WindowsFormsApplication1
         public VanDerMeer_N_Galg VanDerMeer_NG
         {
             get { return vanDerMeer_N_Galg ?? (vanDerMeer_N_Galg = new VanDerMeer_N_Galg()); }
+        }
+
+        public Powell_Allsop Tetrapodos
+        {
+            get { return powell_Allsop ?? (powell_Allsop = new Powell_Allsop()); }
         }
 
         public G_VanDerMeer VanDerMeer_G
@@ -64,6 +70,7 @@ namespace WindowsFormsApplication1
             {
                 if (formulacao == "Hudson - General") { formulario = Hudson; }
                 if (formulacao == "van der Meer - Rock") { formulario = VanDerMeer_NG; }
+                if (formulacao == "van der Meer and Jong - Tetrapods") { formulario = Tetrapodos; }
             }
             if (comboBox_tipo_obra.Text == "Low-Crested Structures" && formulacao == "van der Meer - Rock")
             {
@@ -132,6 +139,11 @@ namespace WindowsFormsApplication1
                 VanDerMeer_N_Galg f = VanDerMeer_NG;
                 ClassOpenClose.xmlRead_VDM_NG(file_name_full, file_name, comboBox_tipo_obra, comboBox_formulacao, this, f.comboBox_Parametros_VanDerMeer, f.radioButton_graus, f.radioButton_H_V, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.textBox_valor_inicial, f.textBox_valor_final, f.textBox_incremento, f.textBoxAltura_onda, f.textBox_graus, f.textBox_H, f.textBox_V, f.textBox_NumeroOnda, f.textBox_areaErodida, f.textBox_periodoOnda, f.textBox_comprimentoOnda, f.textBox_Permeabilidade, f.textBox_peso_blocos, f.textBox_peso_agua, f.textBoxIrribaren_M, f.textBox_irribaren_MC, f.textBox_TipoDeRebentacao, f.textBox_sinal_maiormenor, f.textBox_declividade, f.textBox_result, f.textBox_cota_coroamento, f.textBox_numero_camadas, f.textBox_coeficiente_kdelta, f.textBox_porosidade, f.textBox_numero_blocos, f.textBox_area_manto, f.textBox_largura_coroamento, f.textBox_espessura_camadas);
             }
+            if (formulacao == 3)
+            {
+                Powell_Allsop f = Tetrapodos;
+                ClassOpenClose.xmlRead_VDM_JONG_NG(file_name_full, file_name, comboBox_tipo_obra, comboBox_formulacao, this, f.comboBox_Parametros_Powell, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.textBox_valor_inicial, f.textBox_valor_final, f.textBox_incremento, f.textBoxAltura_onda, f.textBox_peso_blocos, f.textBox_peso_agua, f.textBox_NumeroOnda, f.textBox_nivel_dano, f.textBox_periodoOnda, f.textBox_comprimentoOnda, f.textBox_numero_estabilidade, f.textBox_declividade, f.textBoxIrribaren_M, f.textBox_irribaren_MC, f.textBox_TipoDeRebentacao, f.textBox_sinal_maiormenor, f.textBox_result, f.textBox_cota_coroamento, f.textBox_numero_camadas, f.textBox_coeficiente_kdelta, f.textBox_porosidade, f.textBox_numero_blocos, f.textBox_area_manto, f.textBox_largura_coroamento, f.textBox_espessura_camadas);
+            }
             if (formulacao == 4)
             {
                 G_VanDerMeer f = VanDerMeer_G;
@@ -153,6 +165,11 @@ namespace WindowsFormsApplication1
             {
                 VanDerMeer_N_Galg f = vanDerMeer_N_Galg;
                 ClassOpenClose.xmlWrite_VDM_NG("Estrutura_Não_Galgável__Formulação_VanDerMeer_Enrocamento", f.comboBox_Parametros_VanDerMeer, f.radioButton_graus, f.radioButton_H_V, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.textBox_valor_inicial.Text, f.textBox_valor_final.Text, f.textBox_incremento.Text, f.textBoxAltura_onda.Text, f.textBox_graus.Text, f.textBox_H.Text, f.textBox_V.Text, f.textBox_NumeroOnda.Text, f.textBox_areaErodida.Text, f.textBox_periodoOnda.Text, f.textBox_comprimentoOnda.Text, f.textBox_Permeabilidade.Text, f.textBox_peso_blocos.Text, f.textBox_peso_agua.Text, f.textBoxIrribaren_M.Text, f.textBox_irribaren_MC.Text, f.textBox_TipoDeRebentacao.Text, f.textBox_declividade.Text, f.textBox_result.Text, f.textBox_cota_coroamento.Text, f.textBox_numero_camadas.Text, f.textBox_coeficiente_kdelta.Text, f.textBox_porosidade.Text, f.textBox_numero_blocos.Text, f.textBox_area_manto.Text, f.textBox_largura_coroamento.Text, f.textBox_espessura_camadas.Text);
+            }
+            if (formulario_activo == powell_Allsop && powell_Allsop != null)
+            {
+                Powell_Allsop f = powell_Allsop;
+                ClassOpenClose.xmlWrite_VDM_JONG_NG("Estrutura_Não_Galgável__Formulação_VanDerMeer_Jong_Tetrápodos", f.comboBox_Parametros_Powell, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.textBox_valor_inicial.Text, f.textBox_valor_final.Text, f.textBox_incremento.Text, f.textBoxAltura_onda.Text, f.textBox_peso_blocos.Text, f.textBox_peso_agua.Text, f.textBox_NumeroOnda.Text, f.textBox_nivel_dano.Text, f.textBox_periodoOnda.Text, f.textBox_comprimentoOnda.Text, f.textBox_numero_estabilidade.Text, f.textBox_declividade.Text, f.textBoxIrribaren_M.Text, f.textBox_irribaren_MC.Text, f.textBox_TipoDeRebentacao.Text, f.textBox_result.Text, f.textBox_cota_coroamento.Text, f.textBox_numero_camadas.Text, f.textBox_coeficiente_kdelta.Text, f.textBox_porosidade.Text, f.textBox_numero_blocos.Text, f.textBox_area_manto.Text, f.textBox_largura_coroamento.Text, f.textBox_espessura_camadas.Text);
             }
             if (formulario_activo == g_VanDerMeer && g_VanDerMeer != null)
             {

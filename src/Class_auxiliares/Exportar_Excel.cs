@@ -108,5 +108,19 @@ namespace WindowsFormsApplication1.Class_auxiliares
         {
             FormatarFolha();
         }
+
+        public void CriarFicheiro_vanDerMeer_Tetrapodos_NG()
+        {
+            CriarFolha("VanDerMeer_Tetrapodos_NG", "", "Armour Layer Blocks Unit Weight (kN)", "Design Wave Height (m)", "Concrete Specific Weight (kN/m3)", "Water Specific Weight (kN/m3)", "Number of Incident Waves", "Damage Level (Nod)", "Mean Wave Period (s)", "Deepwater Wave Length (m)", "Stability Parameter", "Deepwater Wave Steepness", "Mean Iribarren Number", "Critical Iribarren Number", "Breaking Type");
+            for (i = 0; i < Powell_Allsop.contador_guardar; i++)
+            {
+                EscreverLinha(Listas.list_w_Powell_Allsop_Gal[i], Listas.list_h_Powell_Allsop_Gal[i], Listas.list_gamas_Powell_Allsop_Gal[i], Listas.list_gamaw_Powell_Allsop_Gal[i], Listas.list_numero_ondas_Powell_Allsop_Gal[i], Listas.list_nivel_dano_Powell_Allsop_Gal[i], Listas.list_periodo_onda_Powell_Allsop_Gal[i], Listas.list_comprimento_onda_Powell_Allsop_Gal[i], Listas.list_numero_estabilidade_Powell_Allsop_Gal[i], Listas.list_declividade_Powell_Allsop_Gal[i], Listas.list_irribaren_medio_Powell_Allsop_Gal[i], Listas.list_irribaren_critico_Powell_Allsop_Gal[i], Listas.list_O_M_VanDerMeer_Powell_Allsop_Gal[i]);
+            }
+        }
+
+        public void FormatarFicheiro_vanDerMeer_Tetrapodos_NG()
+        {
+            FormatarFolha();
+        }
     }
 }
