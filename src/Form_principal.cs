@@ -27,6 +27,7 @@ namespace WindowsFormsApplication1
         private VanDerMeer_N_Galg vanDerMeer_N_Galg;
         private G_VanDerMeer g_VanDerMeer;
         private Powell_Allsop powell_Allsop;
+        private Submersa_VanDerMeer submersa_VanDerMeer;
 
         public Hudson_N_Galg Hudson
         {
@@ -41,6 +42,11 @@ namespace WindowsFormsApplication1
         public Powell_Allsop Tetrapodos
         {
             get { return powell_Allsop ?? (powell_Allsop = new Powell_Allsop()); }
+        }
+
+        public Submersa_VanDerMeer VanDerMeer_S
+        {
+            get { return submersa_VanDerMeer ?? (submersa_VanDerMeer = new Submersa_VanDerMeer()); }
         }
 
         public G_VanDerMeer VanDerMeer_G
@@ -75,6 +81,10 @@ namespace WindowsFormsApplication1
             if (comboBox_tipo_obra.Text == "Low-Crested Structures" && formulacao == "van der Meer - Rock")
             {
                 formulario = VanDerMeer_G;
+            }
+            if (comboBox_tipo_obra.Text == "Submerged Structures" && formulacao == "van der Meer - Rock")
+            {
+                formulario = VanDerMeer_S;
             }
             mostrar_formulario(formulario);
         }
@@ -149,6 +159,11 @@ namespace WindowsFormsApplication1
                 G_VanDerMeer f = VanDerMeer_G;
                 ClassOpenClose.xmlRead_VDM_G(file_name_full, file_name, comboBox_tipo_obra, comboBox_formulacao, this, f.comboBox_Parametros_VanDerMeer, f.radioButton_graus, f.radioButton_H_V, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.radioButton_periodo_pico, f.radioButton_comp_pico, f.textBox_valor_inicial, f.textBox_valor_final, f.textBox_incremento, f.textBoxAltura_onda, f.textBox_graus, f.textBox_H, f.textBox_V, f.textBox_peso_blocos, f.textBox_peso_agua, f.textBox_NumeroOnda, f.textBox_Rc, f.textBox_periodoOnda, f.textBox_comprimentoOnda, f.textBox_periodo_onda_pico, f.textBox_comp_onda_pico, f.textBox_areaErodida, f.textBox_Permeabilidade, f.textBox_declividade, f.textBoxIrribaren_M, f.textBox_irribaren_MC, f.textBox_TipoDeRebentacao, f.textBox_sinal_maiormenor, f.textBox_Factor_Reducao, f.textBox_result, f.textBox_cota_coroamento, f.textBox_numero_camadas, f.textBox_coeficiente_kdelta, f.textBox_porosidade, f.textBox_numero_blocos, f.textBox_area_manto, f.textBox_largura_coroamento, f.textBox_espessura_camadas);
             }
+            if (formulacao == 5)
+            {
+                Submersa_VanDerMeer f = VanDerMeer_S;
+                ClassOpenClose.xmlRead_VDM_S(file_name_full, file_name, comboBox_tipo_obra, comboBox_formulacao, this, f.comboBox_Parametros_Submersa, f.radioButton_periodo_pico, f.radioButton_comp_pico_local, f.radioButton_comp_pico_largo, f.radioButton_altura_obra, f.radioButton_altura_agua, f.textBox_valor_inicial, f.textBox_valor_final, f.textBox_incremento, f.textBoxAltura_onda, f.textBox_peso_blocos, f.textBox_peso_agua, f.textBox_areaErodida, f.textBox_periodo_onda_pico, f.textBox_comp_onda_pico_local, f.textBox_comp_onda_pico_largo, f.textBox_declividade, f.textBox_profundidade, f.textBox_altura_obra, f.textBox_altura_agua, f.textBox_result, f.textBox_cota_coroamento, f.textBox_numero_camadas, f.textBox_coeficiente_kdelta, f.textBox_porosidade, f.textBox_numero_blocos, f.textBox_area_manto, f.textBox_largura_coroamento, f.textBox_espessura_camadas);
+            }
         }
 
         /// <summary>
@@ -175,6 +190,11 @@ namespace WindowsFormsApplication1
             {
                 G_VanDerMeer f = g_VanDerMeer;
                 ClassOpenClose.xmlWrite_VDM_G("Estrutura_Galgável__Formulação_VanDerMeer_Enrocamento", f.comboBox_Parametros_VanDerMeer, f.radioButton_graus, f.radioButton_H_V, f.radioButton_PeriodoOnda, f.radioButton_ComprimentoOnda, f.radioButton_periodo_pico, f.radioButton_comp_pico, f.textBox_valor_inicial.Text, f.textBox_valor_final.Text, f.textBox_incremento.Text, f.textBoxAltura_onda.Text, f.textBox_graus.Text, f.textBox_H.Text, f.textBox_V.Text, f.textBox_peso_blocos.Text, f.textBox_peso_agua.Text, f.textBox_NumeroOnda.Text, f.textBox_Rc.Text, f.textBox_periodoOnda.Text, f.textBox_comprimentoOnda.Text, f.textBox_periodo_onda_pico.Text, f.textBox_comp_onda_pico.Text, f.textBox_areaErodida.Text, f.textBox_Permeabilidade.Text, f.textBox_declividade.Text, f.textBoxIrribaren_M.Text, f.textBox_irribaren_MC.Text, f.textBox_TipoDeRebentacao.Text, f.textBox_Factor_Reducao.Text, f.textBox_result.Text, f.textBox_cota_coroamento.Text, f.textBox_numero_camadas.Text, f.textBox_coeficiente_kdelta.Text, f.textBox_porosidade.Text, f.textBox_numero_blocos.Text, f.textBox_area_manto.Text, f.textBox_largura_coroamento.Text, f.textBox_espessura_camadas.Text);
+            }
+            if (formulario_activo == submersa_VanDerMeer && submersa_VanDerMeer != null)
+            {
+                Submersa_VanDerMeer f = submersa_VanDerMeer;
+                ClassOpenClose.xmlWrite_VDM_S("Estrutura_Submersa__Formulação_VanDerMeer_Enrocamento", f.comboBox_Parametros_Submersa, f.radioButton_periodo_pico, f.radioButton_comp_pico_local, f.radioButton_comp_pico_largo, f.radioButton_altura_obra, f.radioButton_altura_agua, f.textBox_valor_inicial.Text, f.textBox_valor_final.Text, f.textBox_incremento.Text, f.textBoxAltura_onda.Text, f.textBox_peso_blocos.Text, f.textBox_peso_agua.Text, f.textBox_areaErodida.Text, f.textBox_periodo_onda_pico.Text, f.textBox_comp_onda_pico_local.Text, f.textBox_comp_onda_pico_largo.Text, f.textBox_declividade.Text, f.textBox_profundidade.Text, f.textBox_altura_obra.Text, f.textBox_altura_agua.Text, f.textBox_result.Text, f.textBox_cota_coroamento.Text, f.textBox_numero_camadas.Text, f.textBox_coeficiente_kdelta.Text, f.textBox_porosidade.Text, f.textBox_numero_blocos.Text, f.textBox_area_manto.Text, f.textBox_largura_coroamento.Text, f.textBox_espessura_camadas.Text);
             }
         }
     }

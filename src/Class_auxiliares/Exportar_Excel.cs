@@ -122,5 +122,19 @@ namespace WindowsFormsApplication1.Class_auxiliares
         {
             FormatarFolha();
         }
+
+        public void CriarFicheiro_vanDerMeer_Submersa()
+        {
+            CriarFolha("VanDerMeer_Submersa", "", "Peso dos Blocos a Colocar (kN)", "Altura de Onda (m)", "Peso Volúmico dos Blocos (kN/m3)", "Peso Volúmico da Água (kN/m3)", "Relative Eroded Area", "Período de Onda de Pico (s)", "Comprimento de Onda Local (m)", "Comprimento de Onda ao Largo (m)", "Profundidade Local (m)", "Altura da Obra Submersa (m)", "Altura de Água acima da Obra (m)", "Declividade da Onda");
+            for (i = 0; i < Submersa_VanDerMeer.contador_guardar; i++)
+            {
+                EscreverLinha(Listas.list_w_VanDerMeer_Submersa[i], Listas.list_h_VanDerMeer_Submersa[i], Listas.list_gamas_VanDerMeer_Submersa[i], Listas.list_gamaw_VanDerMeer_Submersa[i], Listas.list_area_VanDerMeer_Submersa[i], Listas.list_tp_VanDerMeer_Submersa[i], Listas.list_lp_VanDerMeer_Submersa[i], Listas.list_lop_VanDerMeer_Submersa[i], Listas.list_prof_VanDerMeer_Submersa[i], Listas.list_hc_linha_VanDerMeer_Submersa[i], Listas.list_hc_VanDerMeer_Submersa[i], Listas.list_sp_VanDerMeer_Submersa[i]);
+            }
+        }
+
+        public void FormatarFicheiro_vanDerMeer_Submersa()
+        {
+            FormatarFolha();
+        }
     }
 }
