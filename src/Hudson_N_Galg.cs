@@ -59,9 +59,10 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// About four significant digits, as the sibling forms show W.
+        /// About four significant digits, as the sibling forms show W; the tetrapods and
+        /// submerged forms use it too.
         /// </summary>
-        private static string arredondar(double valor)
+        internal static string arredondar(double valor)
         {
             if (valor <= 1) { return Math.Round(valor, 4).ToString(); }
             if (valor <= 10) { return Math.Round(valor, 3).ToString(); }

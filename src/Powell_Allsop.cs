@@ -56,18 +56,6 @@ namespace WindowsFormsApplication1
             return VanDerMeer_N_Galg.GetDouble(value);
         }
 
-        /// <summary>
-        /// About four significant digits, as the sibling forms show W.
-        /// </summary>
-        private static string arredondar(double valor)
-        {
-            if (valor <= 1) { return Math.Round(valor, 4).ToString(); }
-            if (valor <= 10) { return Math.Round(valor, 3).ToString(); }
-            if (valor <= 100) { return Math.Round(valor, 2).ToString(); }
-            if (valor <= 1000) { return Math.Round(valor, 1).ToString(); }
-            return Math.Round(valor, 0).ToString();
-        }
-
         #region Pré-dimensionamento
         private void radioButton_PeriodoOnda_CheckedChanged(object sender, EventArgs e)
         {
@@ -114,7 +102,7 @@ namespace WindowsFormsApplication1
                 Ns = (3.75 * Math.Pow(Nod, 0.5) / Math.Pow(N, 0.25) + 0.85) * Math.Pow(som, -0.2);
                 textBox_numero_estabilidade.Text = Math.Round(Ns, 3).ToString();
                 Dn = hs / ((gama_c / gama_w - 1) * Ns);
-                textBox_result.Text = arredondar(gama_c * Math.Pow(Dn, 3));
+                textBox_result.Text = Hudson_N_Galg.arredondar(gama_c * Math.Pow(Dn, 3));
 
                 Im = inclinacao_tetrapodos / Math.Pow(som, 0.5);
                 Ic = Math.Pow(6.2 * Math.Pow(permeabilidade_tetrapodos, 0.31) * Math.Pow(inclinacao_tetrapodos, 0.5), 1 / (permeabilidade_tetrapodos + 0.5));
@@ -353,9 +341,9 @@ namespace WindowsFormsApplication1
                 textBox_largura_coroamento.Text = (N_blocos * KD * Math.Pow(W / gama, 1.0 / 3.0)).ToString("N2");
 
                 // Underlayers and core: fixed fractions of the armour weight.
-                textBox_desenho_blocos_camada2.Text = "w = " + arredondar(W / 10);
-                textBox_desenho_blocos_camada3.Text = "w = " + arredondar(W / 200);
-                textBox_desenho_blocos_nucleo.Text = "w = " + arredondar(W / 4000);
+                textBox_desenho_blocos_camada2.Text = "w = " + Hudson_N_Galg.arredondar(W / 10);
+                textBox_desenho_blocos_camada3.Text = "w = " + Hudson_N_Galg.arredondar(W / 200);
+                textBox_desenho_blocos_nucleo.Text = "w = " + Hudson_N_Galg.arredondar(W / 4000);
             }
             catch
             {

@@ -53,18 +53,6 @@ namespace WindowsFormsApplication1
             return VanDerMeer_N_Galg.GetDouble(value);
         }
 
-        /// <summary>
-        /// About four significant digits, as the sibling forms show W.
-        /// </summary>
-        private static string arredondar(double valor)
-        {
-            if (valor <= 1) { return Math.Round(valor, 4).ToString(); }
-            if (valor <= 10) { return Math.Round(valor, 3).ToString(); }
-            if (valor <= 100) { return Math.Round(valor, 2).ToString(); }
-            if (valor <= 1000) { return Math.Round(valor, 1).ToString(); }
-            return Math.Round(valor, 0).ToString();
-        }
-
         #region Pré-dimensionamento
         /// <summary>
         /// The box of the checked radio button is the input; the other two are worked out.
@@ -136,7 +124,7 @@ namespace WindowsFormsApplication1
                 textBox_declividade.Text = Math.Round(sp, 5).ToString();
                 Ns = Math.Log((2.1 + 0.1 * S) * h / hc_linha) / 0.14;
                 Dn50 = hs / ((gama_s / gama_w - 1) * Ns * Math.Pow(sp, 1.0 / 3.0));
-                textBox_result.Text = arredondar(gama_s * Math.Pow(Dn50, 3));
+                textBox_result.Text = Hudson_N_Galg.arredondar(gama_s * Math.Pow(Dn50, 3));
             }
             catch
             {
@@ -365,9 +353,9 @@ namespace WindowsFormsApplication1
                 textBox_largura_coroamento.Text = (N_blocos * KD * Math.Pow(W / gama, 1.0 / 3.0)).ToString("N2");
 
                 // Underlayers and core: fixed fractions of the armour weight.
-                textBox_desenho_blocos_camada2.Text = "w = " + arredondar(W / 10);
-                textBox_desenho_blocos_camada3.Text = "w = " + arredondar(W / 200);
-                textBox_desenho_blocos_nucleo.Text = "w = " + arredondar(W / 4000);
+                textBox_desenho_blocos_camada2.Text = "w = " + Hudson_N_Galg.arredondar(W / 10);
+                textBox_desenho_blocos_camada3.Text = "w = " + Hudson_N_Galg.arredondar(W / 200);
+                textBox_desenho_blocos_nucleo.Text = "w = " + Hudson_N_Galg.arredondar(W / 4000);
             }
             catch
             {
