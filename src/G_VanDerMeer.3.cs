@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
         {
             // Guardar compares this counter with its own counter. A result may only be saved while
             // the number of calculations is at least the number of saves, so each click here
-            // allows one more save. The counter goes up even when the calculation below fails.
+            // allows one more save. A calculation that fails takes its count back in the catch.
             contador_calcular += 1;
 
 
@@ -322,6 +322,7 @@ namespace WindowsFormsApplication1
 
             catch (Exception ex) // CASO NENHUMA SOLUÇÃO DE ERRO FUNCIONE -> UPS ERADO EXPLÍCITO, VOLTE A INTRODUZIR OS DADOS TENDO 
             {                   // EM CONTA OS LEGENDADOS QUE SE LOCALIZAM AO SEU LADO ESQUERDO E VERIFIQUE QUE TIPO DE DADOS ESTÁ A INSERIR
+                contador_calcular--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
 

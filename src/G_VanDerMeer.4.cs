@@ -26,8 +26,8 @@ namespace WindowsFormsApplication1
 
         private void button_Calcular2_Click(object sender, EventArgs e)
         {
-            // The counter goes up before parsing, so a click that ends in the error message still
-            // counts as a calculation for the save check.
+            // The counter goes up before parsing; a click that ends in the error message takes it
+            // back, so it does not count as a calculation for the save check.
             contador_calcular2++;
 
             try
@@ -128,6 +128,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
+                contador_calcular2--;
                 MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 

@@ -113,6 +113,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
+                contador_calcular--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -347,6 +348,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
+                contador_calcular2--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             textbox_desenho();

@@ -190,11 +190,12 @@ namespace WindowsFormsApplication1
                 Listas.list_w_VanDerMeer_Submersa.Clear();
                 Listas.list_sp_VanDerMeer_Submersa.Clear();
 
-                // The grid and counter are reset together with the lists, so a later
-                // carregar_resultados finds no entries and disables the controls.
+                // The grid and counter are reset together with the lists, so the
+                // carregar_resultados below finds no entries and disables the controls.
                 DataGridView tabela = dataGridView_result;
                 tabela.Rows.Clear();
                 Submersa_VanDerMeer.contador_guardar = 0;
+                carregar_resultados();
             }
         }
 

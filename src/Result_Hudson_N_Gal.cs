@@ -197,6 +197,7 @@ namespace WindowsFormsApplication1
                 Datagridview.Rows.Clear();
                 // contador_guardar_ sets contador_guardar itself, so both read 0 afterwards.
                 Hudson_N_Galg.contador_guardar_ = 0;
+                carregar_resultados();
             }
         }
         #endregion

@@ -161,8 +161,8 @@ namespace WindowsFormsApplication1
             if (System.Windows.Forms.MessageBox.Show("Are you sure you want clear the table?", "WARNING", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
                 // Every list is cleared together, and the counter is reset along with them. This
-                // keeps the lists and the counter in step, so a later reload finds no rows to
-                // fill.
+                // keeps the lists and the counter in step, so the reload below finds no rows to
+                // fill and disables the row actions.
                 Listas.list_w_Powell_Allsop_Gal.Clear();
                 Listas.list_h_Powell_Allsop_Gal.Clear();
                 Listas.list_gamas_Powell_Allsop_Gal.Clear();
@@ -178,6 +178,7 @@ namespace WindowsFormsApplication1
                 Listas.list_O_M_VanDerMeer_Powell_Allsop_Gal.Clear();
                 dataGridView_result.Rows.Clear();
                 Powell_Allsop.contador_guardar = 0;
+                carregar_resultados();
             }
         }
 

@@ -260,6 +260,7 @@ namespace WindowsFormsApplication1
                 dataGridView_result.Rows.Clear();
 
                 G_VanDerMeer.contador_guardar = 0;
+                carregar_resultados();
             }
         }
 

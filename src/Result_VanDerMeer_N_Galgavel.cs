@@ -211,9 +211,11 @@ namespace WindowsFormsApplication1
                 Listas.list_sm_VanDerMeer_N_gal.Clear();
 
                 // The grid and the counter are cleared together with the lists. The row count, the
-                // lists and contador_guardar have to agree for the next load.
+                // lists and contador_guardar have to agree for the reload, which disables the
+                // row actions on the empty table.
                 dataGridView_result.Rows.Clear();
                 VanDerMeer_N_Galg.contador_guardar = 0;
+                carregar_resultados();
             }
         }
 

@@ -128,6 +128,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
+                contador_calcular--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -359,6 +360,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
+                contador_calcular2--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             textbox_desenho();

@@ -168,6 +168,7 @@ namespace WindowsFormsApplication1
                     // Any exception in the block above lands here, including format errors from
                     // GetDouble. Boxes that were already filled before the failure keep their new
                     // values.
+                    contador_calcular--;
                     MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 

@@ -350,6 +350,7 @@ namespace WindowsFormsApplication1
             }
             catch
             {
+                contador_calcular2--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             // This runs even after an input error, so a failed calculation also hides the drawing.

@@ -51,12 +51,17 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void Um_valor_fora_dos_limites_ou_vazio_da_o_aviso_do_formulario()
+        public void Um_valor_fora_dos_limites_ou_vazio_da_o_aviso_do_formulario_e_o_Add_seguinte_e_recusado()
         {
             Janelas.Escrever(hudson, "textBoxAltura_onda", "-1");
             Assert.Contains("The wave height value has to be positive.", Janelas.Responder(() => Janelas.Clicar(hudson, "button_Calcular")).Single());
-            Janelas.Escrever(hudson, "textBox_coef_estabilidade", "");
-            Assert.Contains("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(hudson, "button_Calcular")).Single());
+            Janelas.Escrever(hudson, "textBoxAltura_onda", "3");
+            Janelas.Clicar(hudson, "button_Calcular");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(hudson, "button_Calcular", "button_GUARDAR", "textBox_coef_estabilidade").Select(t => t.Trim()));
+
+            Janelas.Escrever(hudson, "textBox_cota_coroamento", "5", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37", "textBox_numero_blocos", "3");
+            Janelas.Clicar(hudson, "button_Calcular2");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(hudson, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
         }
 
         [Fact]
@@ -84,6 +89,7 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Responder(() => Janelas.Clicar(tabela, "button_limpar_tabela"));
             Assert.Equal(0, Hudson_N_Galg.contador_guardar);
             Assert.Empty(Listas.list_w_hudson);
+            Assert.False(Janelas.Controlo<Button>(tabela, "button_apagar_linha_seleccionada").Enabled);
             Janelas.Clicar(tabela, "button_OK");
         }
 

@@ -107,6 +107,19 @@ namespace WindowsFormsApplication1.Tests
             Responder(() => Clicar(tabela, "button_limpar_tabela"));
         }
 
+        /// <summary>
+        /// The form's Run and Add counters outlive a test, so Add is first clicked until the form
+        /// refuses it. Then caixa is emptied and Run and Add are clicked: returns their messages.
+        /// </summary>
+        public static List<string> Add_depois_de_Run_falhado(Control entrada, string run, string add, string caixa)
+        {
+            for (int k = 0; k < 100 && !Responder(() => Clicar(entrada, add)).Any(t => t.Contains("You did not calculate")); k++)
+            {
+            }
+            Controlo<TextBox>(entrada, caixa).Text = "";
+            return Responder(() => Clicar(entrada, run)).Concat(Responder(() => Clicar(entrada, add))).ToList();
+        }
+
         public static void Escrever(Control janela, params string[] nomes_valores)
         {
             for (int k = 0; k < nomes_valores.Length; k += 2)

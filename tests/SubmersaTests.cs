@@ -57,10 +57,16 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void Uma_obra_mais_alta_que_a_profundidade_da_o_aviso_do_formulario()
+        public void Uma_obra_mais_alta_que_a_profundidade_ou_um_valor_vazio_da_o_aviso_e_o_Add_seguinte_e_recusado()
         {
             submersa.textBox_altura_obra.Text = "8";
             Assert.Equal("The height of the structure must be contained in the range ]0; h[.", Janelas.Responder(() => Janelas.Clicar(submersa, "button_Calcular")).Single().Trim());
+
+            Janelas.Escrever(submersa, "textBox_altura_obra", "5", "textBox_cota_coroamento", "-3", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37");
+            Janelas.Clicar(submersa, "button_Calcular");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(submersa, "button_Calcular", "button_GUARDAR", "textBox_areaErodida").Select(t => t.Trim()));
+            Janelas.Clicar(submersa, "button_Calcular2");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(submersa, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
         }
 
         [Fact]
@@ -82,6 +88,7 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Apagar_e_limpar(tabela, () => Assert.Equal(antes + 1, Submersa_VanDerMeer.contador_guardar));
             Assert.Equal(0, Submersa_VanDerMeer.contador_guardar);
             Assert.Empty(Listas.list_w_VanDerMeer_Submersa);
+            Assert.False(Janelas.Controlo<Button>(tabela, "button_apagar_linha_seleccionada").Enabled);
             Janelas.Clicar(tabela, "button_OK");
         }
 

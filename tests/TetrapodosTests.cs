@@ -44,8 +44,11 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(9.8, Valor(tetrapodos.textBox_periodoOnda), 2);
             Assert.Equal("SURGING BREAKING", tetrapodos.textBox_TipoDeRebentacao.Text);
 
-            tetrapodos.textBox_nivel_dano.Text = "";
-            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(tetrapodos, "button_Calcular")).Single().Trim());
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(tetrapodos, "button_Calcular", "button_GUARDAR", "textBox_nivel_dano").Select(t => t.Trim()));
+
+            Janelas.Escrever(tetrapodos, "textBox_cota_coroamento", "5", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1.04", "textBox_porosidade", "50");
+            Janelas.Clicar(tetrapodos, "button_Calcular2");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(tetrapodos, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
         }
 
         [Fact]
@@ -68,6 +71,7 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Apagar_e_limpar(tabela, () => Assert.Equal(antes + 1, Powell_Allsop.contador_guardar));
             Assert.Equal(0, Powell_Allsop.contador_guardar);
             Assert.Empty(Listas.list_w_Powell_Allsop_Gal);
+            Assert.False(Janelas.Controlo<Button>(tabela, "button_apagar_linha_seleccionada").Enabled);
             Janelas.Clicar(tabela, "button_OK");
         }
 

@@ -36,6 +36,12 @@ namespace WindowsFormsApplication1.Tests
 
             g.textBox_Rc.Text = "0";
             Assert.Equal("The reduction factor value is not valid.", Janelas.Responder(() => Janelas.Clicar(g, "button_Calcular")).Single().Trim());
+
+            Janelas.Escrever(g, "textBox_Rc", "1", "textBox_cota_coroamento", "3", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37");
+            Janelas.Clicar(g, "button_Calcular");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(g, "button_Calcular", "button_GUARDAR", "textBoxAltura_onda").Select(t => t.Trim()));
+            Janelas.Clicar(g, "button_Calcular2");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(g, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
         }
 
         [Fact]
@@ -58,6 +64,7 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Apagar_e_limpar(tabela, () => Assert.Equal(antes + 1, G_VanDerMeer.contador_guardar));
             Assert.Equal(0, G_VanDerMeer.contador_guardar);
             Assert.Empty(Listas.list_w_VanDerMeer_Galgavel);
+            Assert.False(Janelas.Controlo<Button>(tabela, "button_apagar_linha_seleccionada").Enabled);
             Janelas.Clicar(tabela, "button_OK");
         }
 

@@ -36,8 +36,12 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(13.74, VanDerMeer_N_Galg.GetDouble(vdm.textBox_result.Text), 2);
             Assert.Equal(vdm.textBox_result.Text, vdm.textBox_peso_blocos_manto.Text);
 
-            vdm.textBoxAltura_onda.Text = "";
-            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(vdm, "button_Calcular")).Single().Trim());
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(vdm, "button_Calcular", "button_GUARDAR", "textBoxAltura_onda").Select(t => t.Trim()));
+
+            Janelas.Escrever(vdm, "textBoxAltura_onda", "2", "textBox_cota_coroamento", "5", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37");
+            Janelas.Clicar(vdm, "button_Calcular");
+            Janelas.Clicar(vdm, "button_Calcular2");
+            Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(vdm, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
         }
 
         [Fact]
@@ -62,6 +66,7 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Apagar_e_limpar(tabela, () => Assert.Equal(antes + 1, VanDerMeer_N_Galg.contador_guardar));
             Assert.Equal(0, VanDerMeer_N_Galg.contador_guardar);
             Assert.Empty(Listas.list_w_VanDerMeer_N_gal);
+            Assert.False(Janelas.Controlo<Button>(tabela, "button_apagar_linha_seleccionada").Enabled);
             Janelas.Clicar(tabela, "button_OK");
         }
 
