@@ -127,7 +127,7 @@ namespace WindowsFormsApplication1
         {
             //----
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            SaveFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             SaveFileDialog1.Filter = "XD-Coast Files (*.xdc)|*.xdc";
 
             //Configurate Xml Data.
@@ -244,7 +244,7 @@ namespace WindowsFormsApplication1
         public static void xmlRead_Result(ref double formulacao, ref string file_name_full, ref string file_name)
         {
             OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
-            OpenFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            OpenFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             OpenFileDialog1.Filter = "XD-Coast v1.0.0 Files (*.xdc)|*.xdc";
 
             // On cancel all three ref values keep whatever the caller passed in.
@@ -729,7 +729,7 @@ namespace WindowsFormsApplication1
         {
             //----
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            SaveFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             SaveFileDialog1.Filter = "XD-Coast Files (*.xdc)|*.xdc";
 
             //Configurate Xml Data.
@@ -1293,7 +1293,7 @@ namespace WindowsFormsApplication1
         {
             //----
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            SaveFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             SaveFileDialog1.Filter = "XD-Coast Files (*.xdc)|*.xdc";
 
             //Configurate Xml Data.
@@ -1787,7 +1787,7 @@ namespace WindowsFormsApplication1
         {
             //----
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            SaveFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             SaveFileDialog1.Filter = "XD-Coast Files (*.xdc)|*.xdc";
 
             //Configurate Xml Data.
@@ -2423,7 +2423,7 @@ namespace WindowsFormsApplication1
         {
             //----
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            SaveFileDialog1.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+            SaveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             // This dialog's filter text differs from the other writers, but the extension is the
             // same .xdc.
             SaveFileDialog1.Filter = "XD-Coast v1.0.0 Files (*.xdc)|*.xdc";

@@ -64,9 +64,9 @@ namespace WindowsFormsApplication1
             // through radioButton_graus_CheckedChanged_1.
             radioButton_graus.Checked          = true;
             pictureBox_galgavel_VanDerMeer.Image = WindowsFormsApplication1.Properties.Resources.Galgavel_Final_550;
-            // Focus requested in the constructor can be overridden once the form is shown, since
-            // the window handle may not exist yet.
-            textBoxAltura_onda.Focus();                                      //"ritirar" focus dos butões, assim não começa logo com focus na caixa do separador de resultados
+            // The form is not shown yet, so the box is made the active control and gets the focus
+            // when the form is shown.
+            ActiveControl = textBoxAltura_onda;                                      //"ritirar" focus dos butões, assim não começa logo com focus na caixa do separador de resultados
 
             //Textboxes relativas aos pesos coloridas de cinzento devido a dados serem preenchidos automaticamente caso não sejam preenchidas
             //Para melhor visualização e entendimento do utilizador sobre a forma como funciona
@@ -212,6 +212,7 @@ namespace WindowsFormsApplication1
             // A new dialog is created on each click, unlike the reused help forms above.
             Forms_informacao.Analise_sens analise_sens = new Forms_informacao.Analise_sens();
             analise_sens.ShowDialog();
+            analise_sens.Dispose();
         }
 
 

@@ -368,10 +368,9 @@ namespace WindowsFormsApplication1
                     tanBv = Math.Atan(V2 / H2);
                 }
 
-                // An exact comparison with 0 catches only an angle of exactly 0. Negative angles,
-                // or angles of 90° and above that come from the degree box, are handled only by
-                // the second test.
-                if (tanBv == 0 || tanBv >= Math.PI / 2)
+                // Angles of 0 or below, and angles of 90° and above that come from the degree box,
+                // both give the warning.
+                if (tanBv <= 0 || tanBv >= Math.PI / 2)
                 {
                     MessageBox.Show("The slope angle value must be contained in the range ]0;  90[.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
@@ -556,74 +555,84 @@ namespace WindowsFormsApplication1
             if ( contador_calcular >= contador_guardar)
             {
 
-                #region - - - - - - DECLARAÇÃO VARIÁVEIS - - - - - -
+                try
+                {
+                    #region - - - - - - DECLARAÇÃO VARIÁVEIS - - - - - -
 
 
-                double resultado = GetDouble(textBox_result.Text);
-                double altura_onda = GetDouble(textBoxAltura_onda.Text);
-                double graus = GetDouble(textBox_graus.Text);
-                double talude_H = GetDouble(textBox_H.Text);
-                double talude_V = GetDouble(textBox_V.Text);
-                double gama_blocos = GetDouble(textBox_peso_blocos.Text);
-                double gama_agua = GetDouble(textBox_peso_agua.Text);
-                double num_onda = GetDouble(textBox_NumeroOnda.Text);
-                double Rc = GetDouble(textBox_Rc.Text);
-                double periodo = GetDouble(textBox_periodoOnda.Text);
-                double comprimento = GetDouble(textBox_comprimentoOnda.Text);
-                double periodo_pico = GetDouble(textBox_periodo_onda_pico.Text);
-                double comprimento_pico = GetDouble(textBox_comp_onda_pico.Text);
-                double area_erodida = GetDouble(textBox_areaErodida.Text);
-                double permeabilidade = GetDouble(textBox_Permeabilidade.Text);
-                double declividade = GetDouble(textBox_declividade.Text);
-                // sop, rc_h, tipo_onda and verificar come from fields set by the last calculation,
-                // not from the text boxes. If the boxes were edited after calculating, the saved
-                // row mixes new input with old derived values.
-                double sop_valor = sop;
-                double irribaren = GetDouble(textBoxIrribaren_M.Text);
-                double irribaren_max = GetDouble(textBox_irribaren_MC.Text);
-                string tipo = tipo_onda;
-                double fator_reducao = GetDouble(textBox_Factor_Reducao.Text);
-                double rc_sobre_h = rc_h;
-                string verif = verificar;
+                    double resultado = GetDouble(textBox_result.Text);
+                    double altura_onda = GetDouble(textBoxAltura_onda.Text);
+                    double graus = GetDouble(textBox_graus.Text);
+                    double talude_H = GetDouble(textBox_H.Text);
+                    double talude_V = GetDouble(textBox_V.Text);
+                    double gama_blocos = GetDouble(textBox_peso_blocos.Text);
+                    double gama_agua = GetDouble(textBox_peso_agua.Text);
+                    double num_onda = GetDouble(textBox_NumeroOnda.Text);
+                    double Rc = GetDouble(textBox_Rc.Text);
+                    double periodo = GetDouble(textBox_periodoOnda.Text);
+                    double comprimento = GetDouble(textBox_comprimentoOnda.Text);
+                    double periodo_pico = GetDouble(textBox_periodo_onda_pico.Text);
+                    double comprimento_pico = GetDouble(textBox_comp_onda_pico.Text);
+                    double area_erodida = GetDouble(textBox_areaErodida.Text);
+                    double permeabilidade = GetDouble(textBox_Permeabilidade.Text);
+                    double declividade = GetDouble(textBox_declividade.Text);
+                    // sop, rc_h, tipo_onda and verificar come from fields set by the last calculation,
+                    // not from the text boxes. If the boxes were edited after calculating, the saved
+                    // row mixes new input with old derived values.
+                    double sop_valor = sop;
+                    double irribaren = GetDouble(textBoxIrribaren_M.Text);
+                    double irribaren_max = GetDouble(textBox_irribaren_MC.Text);
+                    string tipo = tipo_onda;
+                    double fator_reducao = GetDouble(textBox_Factor_Reducao.Text);
+                    double rc_sobre_h = rc_h;
+                    string verif = verificar;
 
-                #endregion - - - - - - DECLARAÇÃO VARIÁVEIS - - - - - -
-
-
-                #region - - - - - - LISTAS - - - - - -
+                    #endregion - - - - - - DECLARAÇÃO VARIÁVEIS - - - - - -
 
 
-                // Every list receives exactly one entry per save, so the same index refers to the
-                // same saved result in all of them. Adding to only some lists would misalign the
-                // tables.
-                Listas.list_h_VanDerMeer_Galgavel.Add(altura_onda);
-                Listas.list_graus_VanDerMeer_Galgavel.Add(graus);
-                Listas.list_H_VanDerMeer_Galgavel.Add(talude_H);
-                Listas.list_V_VanDerMeer_Galgavel.Add(talude_V);
-                Listas.list_gamas_VanDerMeer_Galgavel.Add(gama_blocos);
-                Listas.list_gamaw_VanDerMeer_Galgavel.Add(gama_agua);
-                Listas.list_num_onda_VanDerMeer_Galgavel.Add(num_onda);
-                Listas.list_rc_VanDerMeer_Galgavel.Add(Rc);
-                Listas.list_area_VanDerMeer_Galgavel.Add(area_erodida);
-                Listas.list_permeabilidade_VanDerMeer_Galgavel.Add(permeabilidade);
-                Listas.list_tm_VanDerMeer_Galgavel.Add(periodo);
-                Listas.list_lom_VanDerMeer_Galgavel.Add(comprimento);
-                Listas.list_tp_VanDerMeer_Galgavel.Add(periodo_pico);
-                Listas.list_lop_VanDerMeer_Galgavel.Add(comprimento_pico);
-                Listas.list_w_VanDerMeer_Galgavel.Add(resultado);
-                Listas.list_O_M_VanDerMeer_Galgavel.Add(tipo);
-                Listas.list_fi_VanDerMeer_Galgavel.Add(fator_reducao);
-                Listas.list_rc_sobre_h_VanDerMeer_Galgavel.Add(rc_sobre_h);
-                Listas.list_sm_VanDerMeer_Galgavel.Add(declividade);
-                Listas.list_sop_VanDerMeer_Galgavel.Add(sop_valor);
-                Listas.list_em_VanDerMeer_Galgavel.Add(irribaren);
-                Listas.list_emc_VanDerMeer_Galgavel.Add(irribaren_max);
-                Listas.list_verif_VanDerMeer_Galgavel.Add(verif);
+                    #region - - - - - - LISTAS - - - - - -
 
 
-                #endregion - - - - - - LISTAS - - - - - -
+                    // Every list receives exactly one entry per save, so the same index refers to the
+                    // same saved result in all of them. Adding to only some lists would misalign the
+                    // tables.
+                    Listas.list_h_VanDerMeer_Galgavel.Add(altura_onda);
+                    Listas.list_graus_VanDerMeer_Galgavel.Add(graus);
+                    Listas.list_H_VanDerMeer_Galgavel.Add(talude_H);
+                    Listas.list_V_VanDerMeer_Galgavel.Add(talude_V);
+                    Listas.list_gamas_VanDerMeer_Galgavel.Add(gama_blocos);
+                    Listas.list_gamaw_VanDerMeer_Galgavel.Add(gama_agua);
+                    Listas.list_num_onda_VanDerMeer_Galgavel.Add(num_onda);
+                    Listas.list_rc_VanDerMeer_Galgavel.Add(Rc);
+                    Listas.list_area_VanDerMeer_Galgavel.Add(area_erodida);
+                    Listas.list_permeabilidade_VanDerMeer_Galgavel.Add(permeabilidade);
+                    Listas.list_tm_VanDerMeer_Galgavel.Add(periodo);
+                    Listas.list_lom_VanDerMeer_Galgavel.Add(comprimento);
+                    Listas.list_tp_VanDerMeer_Galgavel.Add(periodo_pico);
+                    Listas.list_lop_VanDerMeer_Galgavel.Add(comprimento_pico);
+                    Listas.list_w_VanDerMeer_Galgavel.Add(resultado);
+                    Listas.list_O_M_VanDerMeer_Galgavel.Add(tipo);
+                    Listas.list_fi_VanDerMeer_Galgavel.Add(fator_reducao);
+                    Listas.list_rc_sobre_h_VanDerMeer_Galgavel.Add(rc_sobre_h);
+                    Listas.list_sm_VanDerMeer_Galgavel.Add(declividade);
+                    Listas.list_sop_VanDerMeer_Galgavel.Add(sop_valor);
+                    Listas.list_em_VanDerMeer_Galgavel.Add(irribaren);
+                    Listas.list_emc_VanDerMeer_Galgavel.Add(irribaren_max);
+                    Listas.list_verif_VanDerMeer_Galgavel.Add(verif);
 
-                label_num_resultados_guardados.Text = "NOTE: " + contador_guardar + " Result(s) Saved";
-                label_num_resultados_guardados.Visible = true;
+
+                    #endregion - - - - - - LISTAS - - - - - -
+
+                    label_num_resultados_guardados.Text = "NOTE: " + contador_guardar + " Result(s) Saved";
+                    label_num_resultados_guardados.Visible = true;
+                }
+                catch
+                {
+                    // A box that no longer holds a number saves nothing, and the count is taken
+                    // back so the results table keeps the length of its lists.
+                    contador_guardar--;
+                    MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
             }
 
             else

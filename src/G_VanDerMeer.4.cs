@@ -163,7 +163,7 @@ namespace WindowsFormsApplication1
             this.textBox_desenho_rc_galgamento.Clear();
 
             this.textBox_desenho_espessura_manto.Clear();
-            this.textBox_desenho_alfa.Clear();
+            this.textBox_desenho_alfa.Visible = false;
             this.textBox_desenho_altura_agua_acima_obra.Clear();
             this.textBox_desenho_obra_submersa.Clear();
             this.textBox_desenho_profundidade.Clear();
@@ -179,37 +179,48 @@ namespace WindowsFormsApplication1
             // branch.
             if (contador_calcular2 >= contador_guardar_interno2)
             {
-                //informação obra a guardar
-                string obra = "Low-Crested - Van Der Meer (Rock)";
+                try
+                {
+                    //informação obra a guardar
+                    string obra = "Low-Crested - Van Der Meer (Rock)";
 
-                //Colunas da tabela de informação geral a guardar
-                double W_mb2 = Math.Round(GetDouble(textBox_peso_blocos_manto.Text), 2);
-                double gama2 = Math.Round(GetDouble(textBox_peso_volumico_blocos.Text), 2);
-                double cota_coroamento2 = Math.Round(GetDouble(textBox_cota_coroamento.Text), 2);
-                double num_camadas2 = Math.Round(GetDouble(textBox_numero_camadas.Text), 2);
-                double coeficiente_camada2 = Math.Round(GetDouble(textBox_coeficiente_kdelta.Text), 2);
-                double porosidade_camada2 = Math.Round(GetDouble(textBox_porosidade.Text), 2);
-                double blocos_coroamento2 = Math.Round(GetDouble(textBox_numero_blocos.Text), 2);
-                double blocos_unidade_area2 = Math.Round(GetDouble(textBox_area_manto.Text), 2);
-                double largura_coroamento2 = Math.Round(GetDouble(textBox_largura_coroamento.Text), 2);
-                double esp_camadas2 = Math.Round(GetDouble(textBox_espessura_camadas.Text), 2);
+                    //Colunas da tabela de informação geral a guardar
+                    double W_mb2 = Math.Round(GetDouble(textBox_peso_blocos_manto.Text), 2);
+                    double gama2 = Math.Round(GetDouble(textBox_peso_volumico_blocos.Text), 2);
+                    double cota_coroamento2 = Math.Round(GetDouble(textBox_cota_coroamento.Text), 2);
+                    double num_camadas2 = Math.Round(GetDouble(textBox_numero_camadas.Text), 2);
+                    double coeficiente_camada2 = Math.Round(GetDouble(textBox_coeficiente_kdelta.Text), 2);
+                    double porosidade_camada2 = Math.Round(GetDouble(textBox_porosidade.Text), 2);
+                    double blocos_coroamento2 = Math.Round(GetDouble(textBox_numero_blocos.Text), 2);
+                    double blocos_unidade_area2 = Math.Round(GetDouble(textBox_area_manto.Text), 2);
+                    double largura_coroamento2 = Math.Round(GetDouble(textBox_largura_coroamento.Text), 2);
+                    double esp_camadas2 = Math.Round(GetDouble(textBox_espessura_camadas.Text), 2);
 
 
-                //Guardar resultados
-                Listas.list_obra.Add(obra);
-                Listas.blocos_manto.Add(W_mb2);
-                Listas.peso_volumico_blocos.Add(gama2);
-                Listas.cota_coroamento.Add(cota_coroamento2);
-                Listas.camadas_manto.Add(num_camadas2);
-                Listas.coeficiente_camada.Add(coeficiente_camada2);
-                Listas.porosidade_camada.Add(porosidade_camada2);
-                Listas.blocos_no_coroamento.Add(blocos_coroamento2);
-                Listas.blocos_unidade_area.Add(blocos_unidade_area2);
-                Listas.largura_coroamento.Add(largura_coroamento2);
-                Listas.espessura_camadas.Add(esp_camadas2);
+                    //Guardar resultados
+                    Listas.list_obra.Add(obra);
+                    Listas.blocos_manto.Add(W_mb2);
+                    Listas.peso_volumico_blocos.Add(gama2);
+                    Listas.cota_coroamento.Add(cota_coroamento2);
+                    Listas.camadas_manto.Add(num_camadas2);
+                    Listas.coeficiente_camada.Add(coeficiente_camada2);
+                    Listas.porosidade_camada.Add(porosidade_camada2);
+                    Listas.blocos_no_coroamento.Add(blocos_coroamento2);
+                    Listas.blocos_unidade_area.Add(blocos_unidade_area2);
+                    Listas.largura_coroamento.Add(largura_coroamento2);
+                    Listas.espessura_camadas.Add(esp_camadas2);
 
-                label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
-                label_num_resultados_guardados2.Visible = true;
+                    label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
+                    label_num_resultados_guardados2.Visible = true;
+                }
+                catch
+                {
+                    // A box that no longer holds a number saves nothing, and both counts are taken
+                    // back as for a refused save.
+                    this.contador_guardar_interno2--;
+                    Result_seccao_transversal.contador_guardar2_--;
+                    MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
             else
             {
@@ -291,6 +302,8 @@ namespace WindowsFormsApplication1
                     }
                     catch
                     {
+                        // The count goes back to the rows that were really stored.
+                        Result_seccao_transversal.contador_guardar2_ = Listas.list_obra.Count;
                         MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
 
@@ -339,6 +352,8 @@ namespace WindowsFormsApplication1
                     }
                     catch
                     {
+                        // The count goes back to the rows that were really stored.
+                        Result_seccao_transversal.contador_guardar2_ = Listas.list_obra.Count;
                         MessageBox.Show("Error in input data. Try again.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
 
@@ -609,6 +624,8 @@ namespace WindowsFormsApplication1
                 double inicial = GetDouble(textBox_valor_inicial.Text);
                 double final = GetDouble(textBox_valor_final.Text);
                 double incremento = GetDouble(textBox_incremento.Text);
+                // A step that is not positive would never reach the end value.
+                if (incremento <= 0) { throw new FormatException(); }
                 for (double valor = inicial; valor <= final; valor += incremento)
                 {
                     caixa.Text = valor.ToString();

@@ -244,6 +244,21 @@ namespace WindowsFormsApplication1
             // Save is allowed only when there have been at least as many Run clicks as saves.
             if (contador_calcular >= contador_guardar)
             {
+                // Every box is read before the first list grows, so a box that no longer holds a
+                // number saves nothing, takes the count back and leaves the lists one length.
+                try
+                {
+                    foreach (TextBox caixa in new TextBox[] { textBoxAltura_onda, textBox_graus, textBox_H, textBox_V, textBox_peso_blocos, textBox_peso_agua, textBox_coef_estabilidade, textBox_result })
+                    {
+                        GetDouble(caixa.Text);
+                    }
+                }
+                catch
+                {
+                    contador_guardar--;
+                    MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 Listas.list_h_hudson.Add(GetDouble(textBoxAltura_onda.Text));
                 Listas.list_graus_hudson.Add(GetDouble(textBox_graus.Text));
                 Listas.list_inclin_H_hudson.Add(GetDouble(textBox_H.Text));
@@ -298,6 +313,8 @@ namespace WindowsFormsApplication1
                 double inicial = GetDouble(textBox_valor_inicial.Text);
                 double final = GetDouble(textBox_valor_final.Text);
                 double incremento = GetDouble(textBox_incremento.Text);
+                // A step that is not positive would never reach the end value.
+                if (incremento <= 0) { throw new FormatException(); }
                 for (double valor = inicial; valor <= final; valor += incremento)
                 {
                     caixa.Text = valor.ToString();
@@ -539,6 +556,7 @@ namespace WindowsFormsApplication1
         {
             Analise_sens analise_sens = new Analise_sens();
             analise_sens.ShowDialog();
+            analise_sens.Dispose();
         }
 
         private void button_ajuda_coef_estabilidade_Click(object sender, EventArgs e)

@@ -168,7 +168,7 @@ namespace WindowsFormsApplication1
             ExportarExcel_acesso.FormatarFicheiro_vanDerMeer_Submersa();
 
             Cursor.Current = Cursors.Default;
-            janelaespera.Hide();
+            janelaespera.Close();
         }
 
         private void button_limpar_tabela_Click(object sender, EventArgs e)

@@ -158,7 +158,7 @@ namespace WindowsFormsApplication1
         {
 
             // The progress window is only a visual cue; its values are set between the blocking
-            // export steps and it is hidden at the end.
+            // export steps and it is closed at the end.
             Form_Espera janela_espera = new Form_Espera();
             janela_espera.progressBar1.Value = 10;
             janela_espera.Show();
@@ -172,7 +172,7 @@ namespace WindowsFormsApplication1
             janela_espera.progressBar1.Value = 100;
             ExportarExcel_acesso.FormatarFicheiro_Hudson();
             Cursor.Current = Cursors.Default;
-            janela_espera.Hide();
+            janela_espera.Close();
         }
         #endregion
 

@@ -151,7 +151,7 @@ namespace WindowsFormsApplication1
             frm_Espera.progressBar1.Value = 100;
             ExportarExcel_acesso.FormatarFicheiro_vanDerMeer_Tetrapodos_NG();
             Cursor.Current = Cursors.Default;
-            frm_Espera.Hide();
+            frm_Espera.Close();
         }
 
         private void button_limpar_tabela_Click(object sender, EventArgs e)

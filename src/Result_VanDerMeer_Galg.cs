@@ -220,7 +220,7 @@ namespace WindowsFormsApplication1
 
             Cursor.Current = Cursors.Default;
 
-            Alerta_espera.Hide();
+            Alerta_espera.Close();
         }
 
         /// <summary>

@@ -184,7 +184,7 @@ namespace WindowsFormsApplication1
 
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 
-            _form_espera_acesso.Hide();
+            _form_espera_acesso.Close();
         }
 
         private void button_limpar_tabela_Click_1(object sender, EventArgs e)

@@ -149,7 +149,7 @@ namespace WindowsFormsApplication1
             ExportarExcel_acesso.IniciarExcel(); mensagem_janela_espera.progressBar1.Value = 40;
             ExportarExcel_acesso.CriarFicheiro_seccao_transversal(); mensagem_janela_espera.progressBar1.Value = 100;
             ExportarExcel_acesso.FormatarFicheiro_seccao_transversal();
-            Cursor.Current = Cursors.Default; mensagem_janela_espera.Hide();
+            Cursor.Current = Cursors.Default; mensagem_janela_espera.Close();
         }
 
         private void button_limpar_tabela_Click(object sender, EventArgs e)

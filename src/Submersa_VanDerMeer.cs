@@ -168,6 +168,21 @@ namespace WindowsFormsApplication1
             // Save is allowed only when there have been at least as many Run clicks as saves.
             if (contador_calcular >= contador_guardar)
             {
+                // Every box is read before the first list grows, so a box that no longer holds a
+                // number saves nothing, takes the count back and leaves the lists one length.
+                try
+                {
+                    foreach (TextBox caixa in new TextBox[] { textBox_result, textBoxAltura_onda, textBox_peso_blocos, textBox_peso_agua, textBox_areaErodida, textBox_periodo_onda_pico, textBox_comp_onda_pico_local, textBox_comp_onda_pico_largo, textBox_profundidade, textBox_altura_obra, textBox_altura_agua, textBox_declividade })
+                    {
+                        GetDouble(caixa.Text);
+                    }
+                }
+                catch
+                {
+                    contador_guardar--;
+                    MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 Listas.list_w_VanDerMeer_Submersa.Add(GetDouble(textBox_result.Text));
                 Listas.list_h_VanDerMeer_Submersa.Add(GetDouble(textBoxAltura_onda.Text));
                 Listas.list_gamas_VanDerMeer_Submersa.Add(GetDouble(textBox_peso_blocos.Text));
@@ -227,6 +242,8 @@ namespace WindowsFormsApplication1
                 double inicial = GetDouble(textBox_valor_inicial.Text);
                 double final = GetDouble(textBox_valor_final.Text);
                 double incremento = GetDouble(textBox_incremento.Text);
+                // A step that is not positive would never reach the end value.
+                if (incremento <= 0) { throw new FormatException(); }
                 for (double valor = inicial; valor <= final; valor += incremento)
                 {
                     caixa.Text = valor.ToString();
@@ -465,6 +482,7 @@ namespace WindowsFormsApplication1
         {
             Analise_sens analise_sens = new Analise_sens();
             analise_sens.ShowDialog();
+            analise_sens.Dispose();
         }
 
         private void button_ajuda_areaErodida_Click(object sender, EventArgs e)

@@ -207,7 +207,7 @@ namespace WindowsFormsApplication1
                 }
                 // Here 0 also stands for "no slope mode selected", because incl_rad was reset just
                 // above. The upper bound excludes a vertical slope, where tan is unbounded.
-                if ((incl_rad == 0 || incl_rad >= (Math.PI / 2)))
+                if ((incl_rad <= 0 || incl_rad >= (Math.PI / 2)))
                 {
                     MessageBox.Show("The slope angle value must be contained in the range ]0;  90[.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     if (radioButton_graus.Checked)
@@ -306,24 +306,35 @@ namespace WindowsFormsApplication1
             {
                 // SAVE DATA FOR STRING LISTS
                 // N.B.: is assured that the saved inputs are always in S.I. units.
-                Hs = GetDouble(textBoxAltura_onda.Text);            // Significant wave height near the toe of the structure, m
-                // Both angle forms are read whatever mode is selected. The calculation fills in
-                // the other form, so both boxes hold numbers after a successful run.
-                Incl_graus = GetDouble(textBox_graus.Text);         // Slope angle in degree
-                Incl_H = GetDouble(textBox_H.Text);                 // Horizontal direction value
-                Incl_V = GetDouble(textBox_V.Text);                 // Vertical direction value
-                lb = GetDouble(textBox_peso_blocos.Text);           // Unit weight of the armour layer, kN/m3
-                Wa = GetDouble(textBox_peso_agua.Text);             // Unit weight of the water, k/m3
-                N = GetDouble(textBox_NumeroOnda.Text);             // Number of incident waves during the storm
-                Sd = GetDouble(textBox_areaErodida.Text);           // Relative are of single erosion
-                tm = GetDouble(textBox_periodoOnda.Text);           // Wave period
-                ln = GetDouble(textBox_comprimentoOnda.Text);       // Wave length
-                permeabilidade = GetDouble(textBox_Permeabilidade.Text);
-                declividade = GetDouble(textBox_declividade.Text);
-                Im = GetDouble(textBoxIrribaren_M.Text);
-                Ic = GetDouble(textBox_irribaren_MC.Text);
+                try
+                {
+                    Hs = GetDouble(textBoxAltura_onda.Text);            // Significant wave height near the toe of the structure, m
+                    // Both angle forms are read whatever mode is selected. The calculation fills in
+                    // the other form, so both boxes hold numbers after a successful run.
+                    Incl_graus = GetDouble(textBox_graus.Text);         // Slope angle in degree
+                    Incl_H = GetDouble(textBox_H.Text);                 // Horizontal direction value
+                    Incl_V = GetDouble(textBox_V.Text);                 // Vertical direction value
+                    lb = GetDouble(textBox_peso_blocos.Text);           // Unit weight of the armour layer, kN/m3
+                    Wa = GetDouble(textBox_peso_agua.Text);             // Unit weight of the water, k/m3
+                    N = GetDouble(textBox_NumeroOnda.Text);             // Number of incident waves during the storm
+                    Sd = GetDouble(textBox_areaErodida.Text);           // Relative are of single erosion
+                    tm = GetDouble(textBox_periodoOnda.Text);           // Wave period
+                    ln = GetDouble(textBox_comprimentoOnda.Text);       // Wave length
+                    permeabilidade = GetDouble(textBox_Permeabilidade.Text);
+                    declividade = GetDouble(textBox_declividade.Text);
+                    Im = GetDouble(textBoxIrribaren_M.Text);
+                    Ic = GetDouble(textBox_irribaren_MC.Text);
 
-                resultado_impacte = GetDouble(textBox_result.Text);
+                    resultado_impacte = GetDouble(textBox_result.Text);
+                }
+                catch
+                {
+                    // A box that no longer holds a number saves nothing, and the count is taken
+                    // back so the results table keeps the length of its lists.
+                    contador_guardar--;
+                    MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 // OM is left empty when the sign box holds neither "<" nor ">". That happens when
                 // Im equalled the critical value or no calculation finished.

@@ -27,6 +27,8 @@ namespace WindowsFormsApplication1
                 hIni = GetDouble(textBox_valor_inicial.Text);
                 hfin = GetDouble(textBox_valor_final.Text);
                 incrementoH = GetDouble(textBox_incremento.Text);
+                // A step that is not positive would never reach the end value.
+                if (incrementoH <= 0) { throw new FormatException(); }
 
                 // gamaw is read once for every mode and is never the swept value.
                 gamaw = GetDouble(textBox_peso_agua.Text);

@@ -382,7 +382,7 @@ namespace WindowsFormsApplication1
             textBox_desenho_rc_galgamento.Clear();
             textBox_desenho_espessura_manto.Clear();
 
-            textBox_desenho_alfa.Clear();
+            textBox_desenho_alfa.Visible = false;
 
             textBox_desenho_altura_agua_acima_obra.Clear();
             textBox_desenho_obra_submersa.Clear();
@@ -400,46 +400,57 @@ namespace WindowsFormsApplication1
             // row.
             if (contador_calcular2 >= contador_guardar_interno2)
             {
-                string tipo = "Non-Overtopped - van Der Meer (rock)";
+                try
+                {
+                    string tipo = "Non-Overtopped - van Der Meer (rock)";
                 
-                // Stored values are rounded to two decimals. They are read back from the text
-                // boxes, so what is saved is what was displayed.
-                double W = Math.Round(GetDouble(textBox_peso_blocos_manto.Text), 2);
-                double gama = Math.Round(GetDouble(textBox_peso_volumico_blocos.Text), 2);
+                    // Stored values are rounded to two decimals. They are read back from the text
+                    // boxes, so what is saved is what was displayed.
+                    double W = Math.Round(GetDouble(textBox_peso_blocos_manto.Text), 2);
+                    double gama = Math.Round(GetDouble(textBox_peso_volumico_blocos.Text), 2);
                 
-                double cota = Math.Round(GetDouble(textBox_cota_coroamento.Text), 2);
+                    double cota = Math.Round(GetDouble(textBox_cota_coroamento.Text), 2);
 
-                double N_camadas = Math.Round(GetDouble(textBox_numero_camadas.Text), 2);
-                double KD = Math.Round(GetDouble(textBox_coeficiente_kdelta.Text), 2);
-                double porosidade = Math.Round(GetDouble(textBox_porosidade.Text), 2);
-                double N_blocos = Math.Round(GetDouble(textBox_numero_blocos.Text), 2);
+                    double N_camadas = Math.Round(GetDouble(textBox_numero_camadas.Text), 2);
+                    double KD = Math.Round(GetDouble(textBox_coeficiente_kdelta.Text), 2);
+                    double porosidade = Math.Round(GetDouble(textBox_porosidade.Text), 2);
+                    double N_blocos = Math.Round(GetDouble(textBox_numero_blocos.Text), 2);
                 
-                double peso = Math.Round(GetDouble(textBox_area_manto.Text), 2);
-                double largura = Math.Round(GetDouble(textBox_largura_coroamento.Text), 2);
-                double espessura = Math.Round(GetDouble(textBox_espessura_camadas.Text), 2);
+                    double peso = Math.Round(GetDouble(textBox_area_manto.Text), 2);
+                    double largura = Math.Round(GetDouble(textBox_largura_coroamento.Text), 2);
+                    double espessura = Math.Round(GetDouble(textBox_espessura_camadas.Text), 2);
 
-                // Every Listas table gets exactly one entry per saved result, so all tables stay
-                // aligned by index. Adding to only some of them would shift every later row.
-                Listas.list_obra.Add(tipo);
+                    // Every Listas table gets exactly one entry per saved result, so all tables stay
+                    // aligned by index. Adding to only some of them would shift every later row.
+                    Listas.list_obra.Add(tipo);
 
-                Listas.blocos_manto.Add(W);
-                Listas.peso_volumico_blocos.Add(gama);
+                    Listas.blocos_manto.Add(W);
+                    Listas.peso_volumico_blocos.Add(gama);
 
-                Listas.cota_coroamento.Add(cota);
+                    Listas.cota_coroamento.Add(cota);
 
-                Listas.camadas_manto.Add(N_camadas);
-                Listas.coeficiente_camada.Add(KD);
-                Listas.porosidade_camada.Add(porosidade);
-                Listas.blocos_no_coroamento.Add(N_blocos);
+                    Listas.camadas_manto.Add(N_camadas);
+                    Listas.coeficiente_camada.Add(KD);
+                    Listas.porosidade_camada.Add(porosidade);
+                    Listas.blocos_no_coroamento.Add(N_blocos);
 
-                Listas.blocos_unidade_area.Add(peso);
-                Listas.largura_coroamento.Add(largura);
-                Listas.espessura_camadas.Add(espessura);
+                    Listas.blocos_unidade_area.Add(peso);
+                    Listas.largura_coroamento.Add(largura);
+                    Listas.espessura_camadas.Add(espessura);
 
 
 
-                label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
-                label_num_resultados_guardados2.Visible = true;
+                    label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
+                    label_num_resultados_guardados2.Visible = true;
+                }
+                catch
+                {
+                    // A box that no longer holds a number saves nothing, and both counts are taken
+                    // back as for a refused save.
+                    contador_guardar_interno2--;
+                    Result_seccao_transversal.contador_guardar2_--;
+                    MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
             else
             {
@@ -545,6 +556,8 @@ namespace WindowsFormsApplication1
                     }
                     catch
                     {
+                        // The count goes back to the rows that were really stored.
+                        Result_seccao_transversal.contador_guardar2_ = Listas.list_obra.Count;
                         MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     // Refreshes the drawing area. Outside the no-analysis mode this simply hides
@@ -601,6 +614,8 @@ namespace WindowsFormsApplication1
                     }
                     catch
                     {
+                        // The count goes back to the rows that were really stored.
+                        Result_seccao_transversal.contador_guardar2_ = Listas.list_obra.Count;
                         MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     textbox_desenho();
@@ -615,6 +630,7 @@ namespace WindowsFormsApplication1
         {
             Forms_informacao.Analise_sens analise_sens = new Forms_informacao.Analise_sens();
             analise_sens.ShowDialog();
+            analise_sens.Dispose();
         }
 
         private void button_ajuda_coeficiente_k_delta_Click(object sender, EventArgs e)

@@ -34,7 +34,7 @@ namespace WindowsFormsApplication1
             this.radioButton_PeriodoOnda.Checked = true;
             this.radioButton_graus.Checked = true;
             // Vai colocar o cursor na text_box da altura da onda
-            this.textBoxAltura_onda.Focus();
+            this.ActiveControl = this.textBoxAltura_onda;
 
             // Foto não galgavel
             this.pictureBox_nao_galgavel.Image = global::WindowsFormsApplication1.Properties.Resources.NG_Hudson_VDM_Final_550;

@@ -58,6 +58,11 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Escrever(hudson, "textBoxAltura_onda", "3");
             Janelas.Clicar(hudson, "button_Calcular");
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(hudson, "button_Calcular", "button_GUARDAR", "textBox_coef_estabilidade").Select(t => t.Trim()));
+            Janelas.Escrever(hudson, "textBox_coef_estabilidade", "4");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(hudson, "button_Calcular", "button_GUARDAR", "textBox_coef_estabilidade").Single().Trim());
+            Assert.Equal(Listas.list_h_hudson.Count, Hudson_N_Galg.contador_guardar);
+            Assert.Equal(Listas.list_w_hudson.Count, Hudson_N_Galg.contador_guardar);
+            Janelas.Escrever(hudson, "textBox_coef_estabilidade", "4");
 
             Janelas.Escrever(hudson, "textBox_cota_coroamento", "5", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37", "textBox_numero_blocos", "3");
             Janelas.Clicar(hudson, "button_Calcular2");
@@ -100,8 +105,11 @@ namespace WindowsFormsApplication1.Tests
             Assert.False(Janelas.Controlo<Button>(hudson, "button_Calcular").Visible);
             Assert.True(Janelas.Controlo<Button>(hudson, "button_calcular_guardar").Visible);
             Assert.Equal("Anal. Sens.", hudson.textBox_peso_blocos_manto.Text);
-            Janelas.Escrever(hudson, "textBox_valor_inicial", "1", "textBox_valor_final", "3", "textBox_incremento", "1");
+            Janelas.Escrever(hudson, "textBox_valor_inicial", "1", "textBox_valor_final", "3", "textBox_incremento", "0");
             int antes = Listas.list_h_hudson.Count;
+            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(hudson, "button_calcular_guardar")).Single().Trim());
+            Assert.Equal(antes, Listas.list_h_hudson.Count);
+            Janelas.Escrever(hudson, "textBox_incremento", "1");
 
             Assert.Empty(Janelas.Responder(() => Janelas.Clicar(hudson, "button_calcular_guardar")));
 

@@ -120,6 +120,17 @@ namespace WindowsFormsApplication1.Tests
             return Responder(() => Clicar(entrada, run)).Concat(Responder(() => Clicar(entrada, add))).ToList();
         }
 
+        /// <summary>
+        /// Clicks Run on the form's good input, then empties caixa and clicks Add: returns Add's
+        /// messages.
+        /// </summary>
+        public static List<string> Add_com_caixa_esvaziada(Control entrada, string run, string add, string caixa)
+        {
+            Clicar(entrada, run);
+            Controlo<TextBox>(entrada, caixa).Text = "";
+            return Responder(() => Clicar(entrada, add));
+        }
+
         public static void Escrever(Control janela, params string[] nomes_valores)
         {
             for (int k = 0; k < nomes_valores.Length; k += 2)

@@ -65,6 +65,11 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Escrever(submersa, "textBox_altura_obra", "5", "textBox_cota_coroamento", "-3", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37");
             Janelas.Clicar(submersa, "button_Calcular");
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(submersa, "button_Calcular", "button_GUARDAR", "textBox_areaErodida").Select(t => t.Trim()));
+            Janelas.Escrever(submersa, "textBox_areaErodida", "2");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(submersa, "button_Calcular", "button_GUARDAR", "textBox_profundidade").Single().Trim());
+            Assert.Equal(Listas.list_w_VanDerMeer_Submersa.Count, Submersa_VanDerMeer.contador_guardar);
+            Assert.Equal(Listas.list_sp_VanDerMeer_Submersa.Count, Submersa_VanDerMeer.contador_guardar);
+            Janelas.Escrever(submersa, "textBox_profundidade", "8");
             Janelas.Clicar(submersa, "button_Calcular2");
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(submersa, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
         }
@@ -98,8 +103,11 @@ namespace WindowsFormsApplication1.Tests
             submersa.comboBox_Parametros_Submersa.Text = "Height of the Structure";
             Assert.True(Janelas.Controlo<Button>(submersa, "button_calcular_guardar").Visible);
             Assert.False(Janelas.Controlo<Button>(submersa, "button_Calcular").Visible);
-            Janelas.Escrever(submersa, "textBox_valor_inicial", "4", "textBox_valor_final", "6", "textBox_incremento", "1");
+            Janelas.Escrever(submersa, "textBox_valor_inicial", "4", "textBox_valor_final", "6", "textBox_incremento", "0");
             int antes = Listas.list_hc_linha_VanDerMeer_Submersa.Count;
+            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(submersa, "button_calcular_guardar")).Single().Trim());
+            Assert.Equal(antes, Listas.list_hc_linha_VanDerMeer_Submersa.Count);
+            Janelas.Escrever(submersa, "textBox_incremento", "1");
 
             Assert.Empty(Janelas.Responder(() => Janelas.Clicar(submersa, "button_calcular_guardar")));
 

@@ -45,6 +45,11 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal("SURGING BREAKING", tetrapodos.textBox_TipoDeRebentacao.Text);
 
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(tetrapodos, "button_Calcular", "button_GUARDAR", "textBox_nivel_dano").Select(t => t.Trim()));
+            Janelas.Escrever(tetrapodos, "textBox_nivel_dano", "0.5");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(tetrapodos, "button_Calcular", "button_GUARDAR", "textBox_nivel_dano").Single().Trim());
+            Assert.Equal(Listas.list_w_Powell_Allsop_Gal.Count, Powell_Allsop.contador_guardar);
+            Assert.Equal(Listas.list_O_M_VanDerMeer_Powell_Allsop_Gal.Count, Powell_Allsop.contador_guardar);
+            Janelas.Escrever(tetrapodos, "textBox_nivel_dano", "0.5");
 
             Janelas.Escrever(tetrapodos, "textBox_cota_coroamento", "5", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1.04", "textBox_porosidade", "50");
             Janelas.Clicar(tetrapodos, "button_Calcular2");
@@ -81,8 +86,11 @@ namespace WindowsFormsApplication1.Tests
             tetrapodos.comboBox_Parametros_Powell.Text = "Damage Level";
             Assert.True(Janelas.Controlo<Button>(tetrapodos, "button_calcular_guardar").Visible);
             Assert.False(Janelas.Controlo<Button>(tetrapodos, "button_Calcular").Visible);
-            Janelas.Escrever(tetrapodos, "textBox_valor_inicial", "0.5", "textBox_valor_final", "1.5", "textBox_incremento", "0.5");
+            Janelas.Escrever(tetrapodos, "textBox_valor_inicial", "0.5", "textBox_valor_final", "1.5", "textBox_incremento", "0");
             int antes = Listas.list_nivel_dano_Powell_Allsop_Gal.Count;
+            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(tetrapodos, "button_calcular_guardar")).Single().Trim());
+            Assert.Equal(antes, Listas.list_nivel_dano_Powell_Allsop_Gal.Count);
+            Janelas.Escrever(tetrapodos, "textBox_incremento", "0.5");
 
             Assert.Empty(Janelas.Responder(() => Janelas.Clicar(tetrapodos, "button_calcular_guardar")));
 

@@ -40,8 +40,16 @@ namespace WindowsFormsApplication1.Tests
             Janelas.Escrever(g, "textBox_Rc", "1", "textBox_cota_coroamento", "3", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37");
             Janelas.Clicar(g, "button_Calcular");
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(g, "button_Calcular", "button_GUARDAR", "textBoxAltura_onda").Select(t => t.Trim()));
+            Janelas.Escrever(g, "textBoxAltura_onda", "2");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(g, "button_Calcular", "button_GUARDAR", "textBox_NumeroOnda").Single().Trim());
+            Assert.Equal(Listas.list_w_VanDerMeer_Galgavel.Count, G_VanDerMeer.contador_guardar);
+            Janelas.Escrever(g, "textBox_NumeroOnda", "3000");
+            Janelas.Clicar(g, "button_Calcular");
             Janelas.Clicar(g, "button_Calcular2");
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(g, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
+            Janelas.Escrever(g, "textBox_porosidade", "37");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(g, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Single().Trim());
+            Assert.Equal(Listas.list_obra.Count, Result_seccao_transversal.contador_guardar2);
         }
 
         [Fact]
@@ -74,8 +82,11 @@ namespace WindowsFormsApplication1.Tests
             g.comboBox_Parametros_VanDerMeer.Text = "Crest Freeboard";
             Assert.True(Janelas.Controlo<Button>(g, "button_calcular_guardar").Visible);
             Assert.False(Janelas.Controlo<Button>(g, "button_Calcular").Visible);
-            Janelas.Escrever(g, "textBox_valor_inicial", "0.5", "textBox_valor_final", "1.5", "textBox_incremento", "0.5");
+            Janelas.Escrever(g, "textBox_valor_inicial", "0.5", "textBox_valor_final", "1.5", "textBox_incremento", "0");
             int antes = Listas.list_rc_VanDerMeer_Galgavel.Count;
+            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(g, "button_calcular_guardar")).Single().Trim());
+            Assert.Equal(antes, Listas.list_rc_VanDerMeer_Galgavel.Count);
+            Janelas.Escrever(g, "textBox_incremento", "0.5");
 
             Assert.Empty(Janelas.Responder(() => Janelas.Clicar(g, "button_calcular_guardar")));
 

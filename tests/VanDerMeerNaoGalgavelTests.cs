@@ -39,9 +39,15 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(vdm, "button_Calcular", "button_GUARDAR", "textBoxAltura_onda").Select(t => t.Trim()));
 
             Janelas.Escrever(vdm, "textBoxAltura_onda", "2", "textBox_cota_coroamento", "5", "textBox_numero_blocos", "3", "textBox_numero_camadas", "2", "textBox_coeficiente_kdelta", "1", "textBox_porosidade", "37");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(vdm, "button_Calcular", "button_GUARDAR", "textBox_NumeroOnda").Single().Trim());
+            Assert.Equal(Listas.list_w_VanDerMeer_N_gal.Count, VanDerMeer_N_Galg.contador_guardar);
+            Janelas.Escrever(vdm, "textBox_NumeroOnda", "1000");
             Janelas.Clicar(vdm, "button_Calcular");
             Janelas.Clicar(vdm, "button_Calcular2");
             Assert.Equal(new[] { "Error in input data. Try again.", "You did not calculate the last input data." }, Janelas.Add_depois_de_Run_falhado(vdm, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Select(t => t.Trim()));
+            Janelas.Escrever(vdm, "textBox_porosidade", "37");
+            Assert.Equal("Error in input data. Try again.", Janelas.Add_com_caixa_esvaziada(vdm, "button_Calcular2", "button_Guardar2", "textBox_porosidade").Single().Trim());
+            Assert.Equal(Listas.list_obra.Count, Result_seccao_transversal.contador_guardar2);
         }
 
         [Fact]
@@ -77,8 +83,11 @@ namespace WindowsFormsApplication1.Tests
             Assert.True(Janelas.Controlo<Button>(vdm, "button_calcular_guardar").Visible);
             Assert.False(Janelas.Controlo<Button>(vdm, "button_GUARDAR").Visible);
             Assert.True(Janelas.Controlo<Button>(vdm, "button_Calcular_Guardar_2").Visible);
-            Janelas.Escrever(vdm, "textBox_valor_inicial", "1", "textBox_valor_final", "3", "textBox_incremento", "0.5");
+            Janelas.Escrever(vdm, "textBox_valor_inicial", "1", "textBox_valor_final", "3", "textBox_incremento", "0");
             int antes = Listas.list_h_VanDerMeer_N_gal.Count;
+            Assert.Equal("Error in input data. Try again.", Janelas.Responder(() => Janelas.Clicar(vdm, "button_calcular_guardar")).Single().Trim());
+            Assert.Equal(antes, Listas.list_h_VanDerMeer_N_gal.Count);
+            Janelas.Escrever(vdm, "textBox_incremento", "0.5");
 
             Assert.Empty(Janelas.Responder(() => Janelas.Clicar(vdm, "button_calcular_guardar")));
 

@@ -8,7 +8,7 @@ namespace WindowsFormsApplication1.Class_auxiliares
         /// <summary>
         /// This saves the control exactly as it is drawn, at its full Width and Height, to the
         /// given file. The image format comes from the default behaviour of Bitmap.Save. The bitmap
-        /// is disposed only after Save returns.
+        /// and the graphics are disposed after Save, also when it fails.
         /// </summary>
         public void SaveAsBitmap(Control control, string fileName)
         {
@@ -17,8 +17,15 @@ namespace WindowsFormsApplication1.Class_auxiliares
             // The rectangle starts at 0,0 and has the control's own size, so the whole control is
             // captured and nothing around it.
             control.DrawToBitmap(c, new Rectangle(0, 0, control.Width, control.Height));
-            c.Save(fileName);
-            c.Dispose();
+            try
+            {
+                c.Save(fileName);
+            }
+            finally
+            {
+                c.Dispose();
+                a.Dispose();
+            }
         }
 
         /// <summary>
