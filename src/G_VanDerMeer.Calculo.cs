@@ -29,14 +29,14 @@ namespace WindowsFormsApplication1
             double H, gama_blocos, gama_agua, area_erodida,
                 permeabilidade, num_onda, Rc, fator_reducao, declividade_onda,
                 irribaren, irribaren_max, L, T, ang, N_50;
-            double V, H2, V2, Ls, Lp, tanBv, tanBv1, ppp3, rc_h_tg_calculado,
-                m, Nod, Nsd, H1, P2, N2, s2, gama_blocos2, area_erodida1, Rc_;
+            double V, H2, V2, Lp, Tp, ang_rad, incl_H, expoente, rc_h_tg_calculado,
+                m, delta, Nsd, H1, P2, N2, s2, gama_blocos2, area_erodida1, Rc_;
             //--------------------------------------------------------------------------------------------------------------------
 
             try // EVITAR ERROS SE A CAIXA DE TEXTO PARA INTRODUZIR DADOS FIQUE EM BRANCO
             {
                 //inicializa as variáveis que se seguem a 0 para não dar erro no programa
-                tanBv = 0; L = 0; Ls = 0;
+                ang_rad = 0; L = 0; Lp = 0;
 
                 //------------------------- Lê os valores das caixas ---------------
                 H = GetDouble(textBoxAltura_onda.Text);
@@ -56,15 +56,13 @@ namespace WindowsFormsApplication1
                 if ((radioButton_graus.Checked))
                 {
                     ang = GetDouble(textBox_graus.Text);
-                    // The variable tanBv holds the slope angle in radians, not its tangent; every
-                    // later use passes it through Math.Tan, Sin or Cos.
-                    tanBv = (ang * Math.PI) / 180;
+                    ang_rad = (ang * Math.PI) / 180;
                     V = 1;
 
                     // CONVERTE O ÂNGULO NOS RESPETIVOS VALORES H:V E TRANSFERE-OS PARA AS CAIXAS DE TEXTO
-                    tanBv1 = V / Math.Tan(tanBv);
+                    incl_H = V / Math.Tan(ang_rad);
                     textBox_V.Text = (V).ToString();
-                    textBox_H.Text = (Math.Round(tanBv1, 2)).ToString();
+                    textBox_H.Text = (Math.Round(incl_H, 2)).ToString();
 
                 }
 
@@ -78,8 +76,8 @@ namespace WindowsFormsApplication1
                     V2 = GetDouble(textBox_V.Text);
                     // Atan of V/H gives the angle in radians. H = 0 makes V/H infinite, and Atan
                     // then returns π/2, which the range check later rejects.
-                    tanBv = Math.Atan(V2 / H2);
-                    ang = tanBv * 180 / Math.PI;
+                    ang_rad = Math.Atan(V2 / H2);
+                    ang = ang_rad * 180 / Math.PI;
 
                     //TRANSFERE O VALOR DO ÂNGULO CONVERTIDO PARA A CAIXA DE TEXTO
                     textBox_graus.Text = (Math.Round(ang, 2)).ToString();
@@ -95,7 +93,7 @@ namespace WindowsFormsApplication1
                     T = GetDouble(textBox_periodoOnda.Text);
                     // Deep-water wave length L = g T² / 2π, where the constant is 2π and g = 9.81.
                     // Example: T = 10 s gives 9.81 * 100 / 6.2832, which is about 156.13 m.
-                    L = 9.81 * System.Math.Pow(T, 2) / (6.283185307179586);
+                    L = 9.81 * System.Math.Pow(T, 2) / (2 * Math.PI);
                     textBox_comprimentoOnda.Text = (Math.Round(L, 2)).ToString();
 
                 }
@@ -109,7 +107,7 @@ namespace WindowsFormsApplication1
                     L = GetDouble(textBox_comprimentoOnda.Text);
                     // Inverse of the deep-water relation: T = sqrt(2π L / g). Example: L = 156.13
                     // m gives back about 10 s.
-                    T = System.Math.Pow((6.283185307179586 * L / 9.81), (0.5));
+                    T = System.Math.Pow((2 * Math.PI * L / 9.81), (0.5));
                     textBox_periodoOnda.Text = (Math.Round(T, 2)).ToString();
 
                 }
@@ -119,11 +117,11 @@ namespace WindowsFormsApplication1
                 if ((radioButton_periodo_pico.Checked))
                 {
 
-                    Lp = GetDouble(textBox_periodo_onda_pico.Text);
-                    // Despite its name, Lp holds the peak period here and Ls holds the peak wave
-                    // length, found with the same g T² / 2π relation.
-                    Ls = 9.81 * System.Math.Pow(Lp, 2) / (6.283185307179586);
-                    textBox_comp_onda_pico.Text = (Math.Round(Ls, 2)).ToString();
+                    Tp = GetDouble(textBox_periodo_onda_pico.Text);
+                    // The peak wave length Lp follows from the peak period Tp with the
+                    // same g T² / 2π relation.
+                    Lp = 9.81 * System.Math.Pow(Tp, 2) / (2 * Math.PI);
+                    textBox_comp_onda_pico.Text = (Math.Round(Lp, 2)).ToString();
 
                 }
 
@@ -133,11 +131,11 @@ namespace WindowsFormsApplication1
                 if ((radioButton_comp_pico.Checked))
                 {
 
-                    Ls = GetDouble(textBox_comp_onda_pico.Text);
-                    // Inverse relation for the peak values: the peak length in Ls gives the peak
-                    // period, which is stored back in Lp.
-                    Lp = System.Math.Pow((6.283185307179586 * Ls / 9.81), (0.5));
-                    textBox_periodo_onda_pico.Text = (Math.Round(Lp, 2)).ToString();
+                    Lp = GetDouble(textBox_comp_onda_pico.Text);
+                    // Inverse relation for the peak values: the peak length in Lp gives the peak
+                    // period, which is stored back in Tp.
+                    Tp = System.Math.Pow((2 * Math.PI * Lp / 9.81), (0.5));
+                    textBox_periodo_onda_pico.Text = (Math.Round(Tp, 2)).ToString();
 
                 }
 
@@ -153,7 +151,7 @@ namespace WindowsFormsApplication1
                 //--------------------------------------
                 // irribaren: Irribaren  irribaren_max: Irribaren máximo
                 // H: altura da onda   L: comprimento onda
-                // declividade_onda: declividade da onda      tanBv: slop angle (B)  
+                // declividade_onda: declividade da onda      ang_rad: slop angle (B)  
                 //--------------------------------------
 
 
@@ -162,28 +160,28 @@ namespace WindowsFormsApplication1
                 textBox_declividade.Text = (((Math.Round(declividade_onda, 5)))).ToString();
 
                 //   Número de Irribaren considerando como significativa a declividade do talude
-                irribaren = System.Math.Pow(declividade_onda, (-0.5)) * System.Math.Tan(tanBv);
+                irribaren = System.Math.Pow(declividade_onda, (-0.5)) * System.Math.Tan(ang_rad);
                 textBoxIrribaren_M.Text = (((Math.Round(irribaren, 5)))).ToString();
 
                 //   Valor de Irribaren Máximo
-                ppp3 = 1 / (permeabilidade + 0.5);
+                expoente = 1 / (permeabilidade + 0.5);
                 // Transition value between the two breaking types: (6.2 P^0.31 sqrt(tan
                 // α))^(1/(P+0.5)). Example: P = 0.4 and tan α = 0.5 give an exponent of 1/0.9,
                 // which is about 1.111.
-                irribaren_max = System.Math.Pow((6.2 * System.Math.Pow(permeabilidade, (0.31))) * System.Math.Pow(System.Math.Tan(tanBv), (0.5)), ppp3);
+                irribaren_max = System.Math.Pow((6.2 * System.Math.Pow(permeabilidade, (0.31))) * System.Math.Pow(System.Math.Tan(ang_rad), (0.5)), expoente);
                 textBox_irribaren_MC.Text = (((Math.Round(irribaren_max, 5)))).ToString();
 
-                // Ls is set only when one of the two peak options is checked; otherwise it keeps
+                // Lp is set only when one of the two peak options is checked; otherwise it keeps
                 // its initial 0 and H / 0 yields infinity. Both sop and rc_h are fields, so
                 // Guardar reads them later; they are rounded here before they are stored.
-                sop = Math.Round(H / Ls, 5);
+                sop = Math.Round(H / Lp, 5);
                 rc_h = Math.Round(Rc / H, 3);
                 // The term is raised to the power -1.0, so this is 1 / (1.25 - 4.8 * (Rc/H) *
-                // sqrt(sop / 2π)). It uses the peak steepness sop (H over the peak length Ls), not
+                // sqrt(sop / 2π)). It uses the peak steepness sop (H over the peak length Lp), not
                 // the mean steepness above. Example: Rc = 1, H = 2 and sop = 0.04 give 1 / (1.25 -
                 // 4.8 * 0.5 * 0.0798), which is about 1.05. When the denominator reaches zero the
                 // result is infinite, and no exception is raised.
-                fator_reducao = System.Math.Pow((1.25 - 4.8 * (Rc / H) * System.Math.Pow(sop / 6.283185307179586, 0.5)), -1.0);
+                fator_reducao = System.Math.Pow((1.25 - 4.8 * (Rc / H) * System.Math.Pow(sop / (2 * Math.PI), 0.5)), -1.0);
                 textBox_Factor_Reducao.Text = (((Math.Round(fator_reducao, 2)))).ToString();
 
                 
@@ -191,7 +189,7 @@ namespace WindowsFormsApplication1
                 // down, which requires it to lie strictly between 0 and 0.052. It uses rc_h after
                 // rounding to 3 decimals, while the reduction factor above uses the unrounded Rc /
                 // H.
-                rc_h_tg_calculado = rc_h * System.Math.Pow(sop / 6.283185307179586, 0.5);
+                rc_h_tg_calculado = rc_h * System.Math.Pow(sop / (2 * Math.PI), 0.5);
                 // VERIFICAÇÃO DA CONDIÇÃO
                 if ((rc_h_tg_calculado < 0.052) || (rc_h_tg_calculado > 0))
                 {
@@ -217,10 +215,10 @@ namespace WindowsFormsApplication1
                     textBox_TipoDeRebentacao.Text = "PLUNGING BREAKING";
                     //---------------------------- CÁLCULO GERAL DE N_S ----------------------------------
 
-                    Nod = gama_blocos / gama_agua - 1;
+                    delta = gama_blocos / gama_agua - 1;
 					
                     Nsd = H /
-                          (Nod * 6.2 * System.Math.Pow(area_erodida, (0.2)) *
+                          (delta * 6.2 * System.Math.Pow(area_erodida, (0.2)) *
                            System.Math.Pow(permeabilidade, (0.18)) * System.Math.Pow(num_onda, (-0.1)) *
                            System.Math.Pow(irribaren, (-0.5)));
 
@@ -275,12 +273,12 @@ namespace WindowsFormsApplication1
                     textBox_TipoDeRebentacao.Text = "SURGING BREAKING";
                     //---------------------------- CÁLCULO GERAL DE N_S ----------------------------------
 
-                    Nod = gama_blocos / gama_agua - 1;
+                    delta = gama_blocos / gama_agua - 1;
 					
                     Nsd = H /
-                          (Nod * 1 * System.Math.Pow(area_erodida, (0.2)) *
+                          (delta * 1 * System.Math.Pow(area_erodida, (0.2)) *
                            System.Math.Pow(permeabilidade, (-0.13)) * System.Math.Pow(num_onda, (-0.1)) *
-                           System.Math.Pow((Math.Cos(tanBv) / Math.Sin(tanBv)), (0.5)) *
+                           System.Math.Pow((Math.Cos(ang_rad) / Math.Sin(ang_rad)), (0.5)) *
                            System.Math.Pow(irribaren, (permeabilidade)));
 
 
@@ -320,7 +318,7 @@ namespace WindowsFormsApplication1
                 }
             }
 
-            catch (Exception ex) // CASO NENHUMA SOLUÇÃO DE ERRO FUNCIONE -> UPS ERADO EXPLÍCITO, VOLTE A INTRODUZIR OS DADOS TENDO 
+            catch // CASO NENHUMA SOLUÇÃO DE ERRO FUNCIONE -> UPS ERADO EXPLÍCITO, VOLTE A INTRODUZIR OS DADOS TENDO 
             {                   // EM CONTA OS LEGENDADOS QUE SE LOCALIZAM AO SEU LADO ESQUERDO E VERIFIQUE QUE TIPO DE DADOS ESTÁ A INSERIR
                 contador_calcular--;
                 MessageBox.Show("Error in input data. Try again.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -348,13 +346,13 @@ namespace WindowsFormsApplication1
 
                 //--------------VERIFICAÇÃO ÂNGULO LIMITE 0 < ANG < 90 ----
 
-                // INICIALIZAÇÃO DO ÂNGULO TANBV A 0 PARA NÃO DAR ERRO NO PROGRAMA
-                tanBv = 0;
+                // INICIALIZAÇÃO DO ÂNGULO ANG_RAD A 0 PARA NÃO DAR ERRO NO PROGRAMA
+                ang_rad = 0;
                 if ((radioButton_graus.Checked))
                 {
                     // LÊ O VALOR DA CAIXA DE TEXTO DO ÂNGULO GRAUS E CONVERTE-O NO RESPETIVO VALOR EM RADIANOS
                     ang = GetDouble(textBox_graus.Text);
-                    tanBv = (ang * Math.PI) / 180;
+                    ang_rad = (ang * Math.PI) / 180;
                 }
 
                 //-------condição se o utilizador seleciona a inclinação em H:V -------
@@ -365,12 +363,12 @@ namespace WindowsFormsApplication1
                     V2 = GetDouble(textBox_V.Text);
 
                     // CONVERTE EM RADIANOS
-                    tanBv = Math.Atan(V2 / H2);
+                    ang_rad = Math.Atan(V2 / H2);
                 }
 
                 // Angles of 0 or below, and angles of 90° and above that come from the degree box,
                 // both give the warning.
-                if (tanBv <= 0 || tanBv >= Math.PI / 2)
+                if (ang_rad <= 0 || ang_rad >= Math.PI / 2)
                 {
                     MessageBox.Show("The slope angle value must be contained in the range ]0;  90[.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
@@ -452,17 +450,17 @@ namespace WindowsFormsApplication1
                 Rc_ = GetDouble(textBox_Rc.Text);
                 if ((radioButton_periodo_pico.Checked))
                 {
-                    Lp = GetDouble(textBox_periodo_onda_pico.Text);
+                    Tp = GetDouble(textBox_periodo_onda_pico.Text);
                     // 2π H / (g T²) is H divided by the deep-water peak length, so this equals
                     // Rc/H * sqrt(sop / 2π). It is the same crest term computed above, recomputed
                     // here from the raw input boxes.
-                    fator_reducao = Rc_ / H1 *
-                                    System.Math.Pow((6.283185307179586 * H1 / (9.81 * System.Math.Pow(Lp, 2)) / 6.283185307179586), (0.5));
+                    rc_h_tg_calculado = Rc_ / H1 *
+                                    System.Math.Pow((2 * Math.PI * H1 / (9.81 * System.Math.Pow(Tp, 2)) / (2 * Math.PI)), (0.5));
 
                     // The valid range is the open interval (0, 0.052). Rc = 0, a negative Rc, or a
                     // NaN value fails this test, and NaN fails because the comparison with NaN is
                     // false.
-                    if (fator_reducao <= 0 || fator_reducao >= 0.052)
+                    if (rc_h_tg_calculado <= 0 || rc_h_tg_calculado >= 0.052)
                     {
                         MessageBox.Show("The reduction factor value is not valid.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
@@ -473,10 +471,10 @@ namespace WindowsFormsApplication1
 
                 if ((radioButton_comp_pico.Checked))
                 {
-                    Ls = GetDouble(textBox_comp_onda_pico.Text);
-                    fator_reducao = Rc_ / H1 * System.Math.Pow((H1 / Ls / 6.283185307179586), (0.5));
+                    Lp = GetDouble(textBox_comp_onda_pico.Text);
+                    rc_h_tg_calculado = Rc_ / H1 * System.Math.Pow((H1 / Lp / (2 * Math.PI)), (0.5));
 
-                    if (fator_reducao <= 0 || fator_reducao >= 0.052)
+                    if (rc_h_tg_calculado <= 0 || rc_h_tg_calculado >= 0.052)
                     {
                         MessageBox.Show("The reduction factor value is not valid.", "XD-Coast", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }

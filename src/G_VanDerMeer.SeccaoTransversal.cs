@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
 
             try
             {
-                double gamaa = GetDouble(textBox_peso_blocos_manto.Text);
+                double W = GetDouble(textBox_peso_blocos_manto.Text);
                 double gama = GetDouble(textBox_peso_volumico_blocos.Text);
                 double Rc = GetDouble(textBox_cota_coroamento.Text);
                 double n_blocos = GetDouble(textBox_numero_blocos.Text);
@@ -44,11 +44,11 @@ namespace WindowsFormsApplication1
                 // from the cube root of armour weight over specific weight. Example: weight 27,
                 // specific weight 1, 3 crest units, 2 layers, coefficient 1, porosity 40 gives B =
                 // 9, r = 6 and A = 2 · 0.6 · (1/27)^(1/3) = 0.4.
-                double B = n_blocos * coeficiente_camada * Math.Pow((gamaa/gama),1.0/3.0);
-                double r = n_camadas * coeficiente_camada * Math.Pow((gamaa/gama),1.0/3.0);
+                double B = n_blocos * coeficiente_camada * Math.Pow((W/gama),1.0/3.0);
+                double r = n_camadas * coeficiente_camada * Math.Pow((W/gama),1.0/3.0);
                 // Porosity is entered as a percentage, so 40 means 0.40 here. A uses the inverse
-                // ratio (gama/gamaa), unlike B and r.
-                A = (n_camadas * coeficiente_camada * (1.0 - (P/100.0)) * Math.Pow((gama/gamaa), 1.0 / 3.0));
+                // ratio (gama/W), unlike B and r.
+                A = (n_camadas * coeficiente_camada * (1.0 - (P/100.0)) * Math.Pow((gama/W), 1.0 / 3.0));
 
                 textBox_area_manto.Text = A.ToString("N2");
                 textBox_espessura_camadas.Text = r.ToString("N2");
@@ -56,74 +56,74 @@ namespace WindowsFormsApplication1
 
                 // Filter weights are taken as fixed fractions of the armour weight: second layer
                 // W/10, third layer W/200, core W/4000. Example: W = 20 gives 2, 0.1 and 0.005.
-                double gama_na_agua_2 = gamaa/10;
-                double gama_na_agua_3 = gamaa/200;
-                double gama_na_agua_nucleo = gamaa / 4000;
+                double peso_camada2 = W/10;
+                double peso_camada3 = W/200;
+                double peso_nucleo = W / 4000;
 
                 // The decimal places shrink as the value grows, so each label keeps about four
                 // significant digits. The bands meet at 1, 10, 100 and 1000, and each boundary
                 // value falls in the lower band; exactly 1 gets 4 decimals.
-                if (gama_na_agua_2 <= 1)
+                if (peso_camada2 <= 1)
                 {
-                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2,4);
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(peso_camada2,4);
                 }
-                if (gama_na_agua_2 > 1 && gama_na_agua_2 <= 10)
+                if (peso_camada2 > 1 && peso_camada2 <= 10)
                 {
-                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 3);
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(peso_camada2, 3);
                 }
-                if (gama_na_agua_2 > 10 && gama_na_agua_2 <= 100)
+                if (peso_camada2 > 10 && peso_camada2 <= 100)
                 {
-                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 2);
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(peso_camada2, 2);
                 }
-                if (gama_na_agua_2 > 100 && gama_na_agua_2 <= 1000)
+                if (peso_camada2 > 100 && peso_camada2 <= 1000)
                 {
-                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 1);
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(peso_camada2, 1);
                 }
-                if (gama_na_agua_2 > 1000)
+                if (peso_camada2 > 1000)
                 {
-                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(gama_na_agua_2, 0);
-                }
-
-                if (gama_na_agua_3 <= 1)
-                {
-                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 4);
-                }
-                if (gama_na_agua_3 > 1 && gama_na_agua_3 <= 10)
-                {
-                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 3);
-                }
-                if (gama_na_agua_3 > 10 && gama_na_agua_3 <= 100)
-                {
-                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 2);
-                }
-                if (gama_na_agua_3 > 100 && gama_na_agua_3 <= 1000)
-                {
-                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 1);
-                }
-                if (gama_na_agua_3 > 1000)
-                {
-                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(gama_na_agua_3, 0);
+                    textBox_desenho_blocos_camada2.Text = "w = " + Math.Round(peso_camada2, 0);
                 }
 
-                if (gama_na_agua_nucleo <= 1)
+                if (peso_camada3 <= 1)
                 {
-                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 4);
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(peso_camada3, 4);
                 }
-                if (gama_na_agua_nucleo > 1 && gama_na_agua_nucleo <= 10)
+                if (peso_camada3 > 1 && peso_camada3 <= 10)
                 {
-                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 3);
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(peso_camada3, 3);
                 }
-                if (gama_na_agua_nucleo > 10 && gama_na_agua_nucleo <= 100)
+                if (peso_camada3 > 10 && peso_camada3 <= 100)
                 {
-                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 2);
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(peso_camada3, 2);
                 }
-                if (gama_na_agua_nucleo > 100 && gama_na_agua_nucleo <= 1000)
+                if (peso_camada3 > 100 && peso_camada3 <= 1000)
                 {
-                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 1);
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(peso_camada3, 1);
                 }
-                if (gama_na_agua_nucleo > 1000)
+                if (peso_camada3 > 1000)
                 {
-                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(gama_na_agua_nucleo, 0);
+                    textBox_desenho_blocos_camada3.Text = "w = " + Math.Round(peso_camada3, 0);
+                }
+
+                if (peso_nucleo <= 1)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(peso_nucleo, 4);
+                }
+                if (peso_nucleo > 1 && peso_nucleo <= 10)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(peso_nucleo, 3);
+                }
+                if (peso_nucleo > 10 && peso_nucleo <= 100)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(peso_nucleo, 2);
+                }
+                if (peso_nucleo > 100 && peso_nucleo <= 1000)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(peso_nucleo, 1);
+                }
+                if (peso_nucleo > 1000)
+                {
+                    textBox_desenho_blocos_nucleo.Text = "w = " + Math.Round(peso_nucleo, 0);
                 }
             }
             catch
@@ -279,7 +279,7 @@ namespace WindowsFormsApplication1
                             // Results are rounded to 2 decimals before storing, to match what the
                             // single save stores from the N2 text boxes.
                             B = Math.Round(n_blocos * coeficiente_camada * Math.Pow((W_mb2_ / gama2_), 1.0 / 3.0), 2);
-                            double esp_camadas222 = Math.Round(n_camadas * coeficiente_camada * Math.Pow((W_mb2_ / gama2_), 1.0 / 3.0), 2);
+                            double r = Math.Round(n_camadas * coeficiente_camada * Math.Pow((W_mb2_ / gama2_), 1.0 / 3.0), 2);
                             A = Math.Round(n_camadas * coeficiente_camada * (1.0 - (P / 100.0)) * Math.Pow((gama2_ / W_mb2_), 1.0 / 3.0), 2);
 
                             //Guardar resultados
@@ -293,7 +293,7 @@ namespace WindowsFormsApplication1
                             Listas.blocos_no_coroamento.Add(n_blocos);
                             Listas.blocos_unidade_area.Add(A);
                             Listas.largura_coroamento.Add(B);
-                            Listas.espessura_camadas.Add(esp_camadas222);
+                            Listas.espessura_camadas.Add(r);
                             // The label shows the counter, which was already raised for the full
                             // series, so the same total appears on every pass.
                             label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
@@ -331,7 +331,7 @@ namespace WindowsFormsApplication1
                         {
                             W_mb2_ = Listas.list_w_VanDerMeer_Galgavel[i];
                             B = Math.Round(n_blocos * coeficiente_camada * Math.Pow((W_mb2_ / gama), 1.0 / 3.0), 2);
-                            double esp_camadas222 = Math.Round(n_camadas * coeficiente_camada * Math.Pow((W_mb2_ / gama), 1.0 / 3.0), 2);
+                            double r = Math.Round(n_camadas * coeficiente_camada * Math.Pow((W_mb2_ / gama), 1.0 / 3.0), 2);
                             A = Math.Round(n_camadas * coeficiente_camada * (1.0 - (P / 100.0)) * Math.Pow((gama / W_mb2_), 1.0 / 3.0), 2);
 
                             //Guardar resultados
@@ -345,7 +345,7 @@ namespace WindowsFormsApplication1
                             Listas.blocos_no_coroamento.Add(n_blocos);
                             Listas.blocos_unidade_area.Add(A);
                             Listas.largura_coroamento.Add(B);
-                            Listas.espessura_camadas.Add(esp_camadas222);
+                            Listas.espessura_camadas.Add(r);
                             label_num_resultados_guardados2.Text = "NOTE: " + Result_seccao_transversal.contador_guardar2_.ToString() + " Result(s) Saved";
                             label_num_resultados_guardados2.Visible = true;
                         }
@@ -414,12 +414,12 @@ namespace WindowsFormsApplication1
 
                 try
                 {
-                    double W;
+                    double gama;
                     // The specific weight shown here is taken from textBox_peso_blocos and
                     // reformatted to N2. If that parse fails, the related fields are blanked
                     // instead.
-                    W = GetDouble(textBox_peso_blocos.Text);
-                    this.textBox_peso_volumico_blocos.Text = W.ToString("N2");
+                    gama = GetDouble(textBox_peso_blocos.Text);
+                    this.textBox_peso_volumico_blocos.Text = gama.ToString("N2");
                 }
                 catch
                 {
@@ -473,9 +473,9 @@ namespace WindowsFormsApplication1
 
                 try
                 {
-                    double W;
-                    W = GetDouble(textBox_peso_blocos.Text);
-                    this.textBox_peso_volumico_blocos.Text = W.ToString("N2");
+                    double gama;
+                    gama = GetDouble(textBox_peso_blocos.Text);
+                    this.textBox_peso_volumico_blocos.Text = gama.ToString("N2");
                 }
                 catch
                 {
@@ -516,9 +516,9 @@ namespace WindowsFormsApplication1
                     // same values as the input boxes.
                     this.textBox_peso_blocos_manto.Text = this.textBox_result.Text;
 
-                    double W;
-                    W = GetDouble(textBox_peso_blocos.Text);
-                    this.textBox_peso_volumico_blocos.Text = W.ToString("N2");
+                    double gama;
+                    gama = GetDouble(textBox_peso_blocos.Text);
+                    this.textBox_peso_volumico_blocos.Text = gama.ToString("N2");
 
                     // The submerged-structure labels belong to another layout and always stay
                     // hidden in this form.

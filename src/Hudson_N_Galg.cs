@@ -128,7 +128,7 @@ namespace WindowsFormsApplication1
             //to guarantee that the result was calculated before saving in a list
             contador_calcular++;
             string incognita = comboBox_parametro_determinar.Text;
-            double H, KD, gama_s, gama_w, W, incl_rad = 0, cotg, delta;
+            double H, KD, gama_s, W, incl_rad = 0, cotg, delta;
 
             try
             {

@@ -20,15 +20,15 @@ namespace WindowsFormsApplication1
                 // Variables that are later added to the lists but set only inside radio-button
                 // branches start at 0. C# requires them to be definitely assigned, and a mode that
                 // never sets one stores that 0.
-                double hIni, hfin, incrementoH, hs, ang = 0, gamarock, gamaw, V, H, ar, Vtan = 0, Vtan2 = 0, permeabilidade, nw, Ho = 0, tm = 0, sm, emc, em, ang_rad = 0, comp_onda = 0, component, outem;
+                double valor_inicial, valor_final, incremento, hs, ang = 0, gamarock, gamaw, V, H, ar, incl_H = 0, incl_V = 0, permeabilidade, nw, W = 0, tm = 0, sm, emc, em, ang_rad = 0, comp_onda = 0, delta, expoente;
 
                 // All six modes share the three sweep bounds. They are read as values of whichever
                 // parameter the combo box names.
-                hIni = GetDouble(textBox_valor_inicial.Text);
-                hfin = GetDouble(textBox_valor_final.Text);
-                incrementoH = GetDouble(textBox_incremento.Text);
+                valor_inicial = GetDouble(textBox_valor_inicial.Text);
+                valor_final = GetDouble(textBox_valor_final.Text);
+                incremento = GetDouble(textBox_incremento.Text);
                 // A step that is not positive would never reach the end value.
-                if (incrementoH <= 0) { throw new FormatException(); }
+                if (incremento <= 0) { throw new FormatException(); }
 
                 // gamaw is read once for every mode and is never the swept value.
                 gamaw = GetDouble(textBox_peso_agua.Text);
@@ -46,21 +46,21 @@ namespace WindowsFormsApplication1
                     {
                         ang = GetDouble(textBox_graus.Text);
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
+                        incl_V = 1;
                         // In degree mode the slope is stored as H:V with V fixed at 1, so H =
                         // 1/tanα. Example: 30° gives H=1.73. Both values are written back so the H
                         // and V boxes match the angle.
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
-                        textBox_V.Text = Vtan2.ToString("N2");
-                        textBox_H.Text = Vtan.ToString("N2");
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
+                        textBox_V.Text = incl_V.ToString("N2");
+                        textBox_H.Text = incl_H.ToString("N2");
         
                     }
                     if (radioButton_H_V.Checked == true)
                     {
                         H = GetDouble(textBox_H.Text);
                         V = GetDouble(textBox_V.Text);
-                        Vtan = H;
-                        Vtan2 = V;
+                        incl_H = H;
+                        incl_V = V;
                         // In H:V mode the angle comes from the ratio. Example: H=2 and V=1 give
                         // 26.57°. Because this is double division, H=0 gives Atan(Infinity), which
                         // is 90°, with no exception.
@@ -87,10 +87,11 @@ namespace WindowsFormsApplication1
                         textBox_periodoOnda.Text = tm.ToString("N2");
                     }
                     
-                    // Sweeps hs from hIni to hfin inclusive; if hIni > hfin, no step runs and
-                    // nothing is saved. The swept value builds up by repeated addition of
-                    // incrementoH in floating point, so it carries the rounding of each addition.
-                    for (hs = hIni; hs <= hfin; hs += incrementoH)
+                    // Sweeps hs from valor_inicial to valor_final inclusive; if valor_inicial >
+                    // valor_final, no step runs and nothing is saved. The swept value builds up by
+                    // repeated addition of incremento in floating point, so it carries the rounding
+                    // of each addition.
+                    for (hs = valor_inicial; hs <= valor_final; hs += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
@@ -107,71 +108,71 @@ namespace WindowsFormsApplication1
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
                         
 
-                        outem = 1 / (permeabilidade + 0.5);
+                        expoente = 1 / (permeabilidade + 0.5);
                         // Transition value between plunging and surging: (6.2 · P^0.31 ·
-                        // √tanα)^(1/(P+0.5)). Example: P=0.4 and tanα=0.5 give outem≈1.111, a base
+                        // √tanα)^(1/(P+0.5)). Example: P=0.4 and tanα=0.5 give expoente≈1.111, a base
                         // of about 3.30 and emc≈3.77.
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5) , outem),5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5) , expoente),5);
                         
 
                         // em and emc are both rounded to 5 decimals before this test, so the
                         // breaker type is decided on the rounded values.
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            // Plunging branch. This first Ho is hs divided by the stability
+                            delta = gamarock / gamaw - 1;
+                            // Plunging branch. This first W is hs divided by the stability
                             // product, so it is a length, not yet a weight; the next line converts
                             // it. Example: hs=2, gamarock=26, gamaw=10.25, ar=2, P=0.4, nw=1000
-                            // and em=3.534 give a divisor of about 2.474 and Ho of about 0.808.
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            // and em=3.534 give a divisor of about 2.474 and W of about 0.808.
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
                             // Cubing the length and multiplying by gamarock gives the value stored
                             // in list_w. With the numbers above, 26 × 0.808³ ≈ 13.7. The two steps
                             // must stay in this order.
-                            Ho = gamarock * Pow(Ho, 3);
+                            W = gamarock * Pow(W, 3);
                             
                             // These bands keep about four significant figures at every size:
                             // 0.123456 becomes 0.1235, 13.7346 becomes 13.73 and 1234.56 becomes
                             // 1235. The bands do not overlap, so at most one Round applies. A NaN
                             // fails every test and is stored unrounded.
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
+                            delta = gamarock / gamaw - 1;
                             // Surging branch. Compared with the plunging branch, the coefficient
                             // is 1 instead of 6.2 and permeability is raised to -0.13. It adds a
                             // square root of cot(angle), written as Cos/Sin, and raises em to P
                             // rather than -0.5. The result is again a length that the next line
                             // turns into a weight.
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
                             
                             
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
 
                         // These sixteen lists are parallel. Each step adds exactly one entry to
                         // every list, so index i in all of them describes the same result row. A
                         // new column must be added in every mode block.
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -179,7 +180,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);
@@ -217,59 +218,59 @@ namespace WindowsFormsApplication1
                         textBox_periodoOnda.Text = tm.ToString("N2");
                     }
 
-                    for (ang = hIni; ang <= hfin; ang += incrementoH)
+                    for (ang = valor_inicial; ang <= valor_final; ang += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
                         // The angle is converted on every step, and the slope is always stored as
                         // 1:H, as in degree mode.
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
+                        incl_V = 1;
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
 
                         sm = Round(hs / comp_onda, 5);
 
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
 
-                        outem = 1 / (permeabilidade + 0.5);
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), outem), 5);
+                        expoente = 1 / (permeabilidade + 0.5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), expoente), 5);
 
 
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
                             
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -277,7 +278,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);
@@ -300,18 +301,18 @@ namespace WindowsFormsApplication1
                     {
                         ang = GetDouble(textBox_graus.Text);
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
-                        textBox_V.Text = Vtan2.ToString("N2");
-                        textBox_H.Text = Vtan.ToString("N2");
+                        incl_V = 1;
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
+                        textBox_V.Text = incl_V.ToString("N2");
+                        textBox_H.Text = incl_H.ToString("N2");
         
                     }
                     if (radioButton_H_V.Checked == true)
                     {
                         H = GetDouble(textBox_H.Text);
                         V = GetDouble(textBox_V.Text);
-                        Vtan = H;
-                        Vtan2 = V;
+                        incl_H = H;
+                        incl_V = V;
                         ang_rad = Atan(V / H);
                         ang = Round(ang_rad * 180 / PI, 2);
                         textBox_graus.Text = ang.ToString("N2");
@@ -332,8 +333,8 @@ namespace WindowsFormsApplication1
                     }
 
                     // sm, em and emc do not depend on gamarock, so every row in this sweep gets
-                    // the same breaker type. Only component and Ho change.
-                    for (gamarock = hIni; gamarock <= hfin; gamarock += incrementoH)
+                    // the same breaker type. Only delta and W change.
+                    for (gamarock = valor_inicial; gamarock <= valor_final; gamarock += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
@@ -344,45 +345,45 @@ namespace WindowsFormsApplication1
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
 
 
-                        outem = 1 / (permeabilidade + 0.5);
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), outem), 5);
+                        expoente = 1 / (permeabilidade + 0.5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), expoente), 5);
 
 
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
                          
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -390,7 +391,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);
@@ -412,18 +413,18 @@ namespace WindowsFormsApplication1
                     {
                         ang = GetDouble(textBox_graus.Text);
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
-                        textBox_V.Text = Vtan2.ToString("N2");
-                        textBox_H.Text = Vtan.ToString("N2");
+                        incl_V = 1;
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
+                        textBox_V.Text = incl_V.ToString("N2");
+                        textBox_H.Text = incl_H.ToString("N2");
         
                     }
                     if (radioButton_H_V.Checked == true)
                     {
                         H = GetDouble(textBox_H.Text);
                         V = GetDouble(textBox_V.Text);
-                        Vtan = H;
-                        Vtan2 = V;
+                        incl_H = H;
+                        incl_V = V;
                         ang_rad = Atan(V / H);
                         ang = Round(ang_rad * 180 / PI, 2);
                         textBox_graus.Text = ang.ToString("N2");
@@ -443,7 +444,7 @@ namespace WindowsFormsApplication1
                         textBox_periodoOnda.Text = tm.ToString("N2");
                     }
 
-                    for (nw = hIni; nw <= hfin; nw += incrementoH)
+                    for (nw = valor_inicial; nw <= valor_final; nw += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
@@ -454,45 +455,45 @@ namespace WindowsFormsApplication1
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
 
 
-                        outem = 1 / (permeabilidade + 0.5);
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), outem), 5);
+                        expoente = 1 / (permeabilidade + 0.5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), expoente), 5);
 
 
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -500,7 +501,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);
@@ -524,23 +525,23 @@ namespace WindowsFormsApplication1
                     {
                         ang = GetDouble(textBox_graus.Text);
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
-                        textBox_V.Text = Vtan2.ToString("N2");
-                        textBox_H.Text = Vtan.ToString("N2");
+                        incl_V = 1;
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
+                        textBox_V.Text = incl_V.ToString("N2");
+                        textBox_H.Text = incl_H.ToString("N2");
         
                     }
                     if (radioButton_H_V.Checked == true)
                     {
                         H = GetDouble(textBox_H.Text);
                         V = GetDouble(textBox_V.Text);
-                        Vtan = H;
-                        Vtan2 = V;
+                        incl_H = H;
+                        incl_V = V;
                         ang_rad = Atan(V / H);
                         ang = Round(ang_rad * 180 / PI, 2);
                         textBox_graus.Text = ang.ToString("N2");
                     }
-                    for (tm = hIni; tm <= hfin; tm += incrementoH)
+                    for (tm = valor_inicial; tm <= valor_final; tm += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
@@ -553,45 +554,45 @@ namespace WindowsFormsApplication1
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
                         
 
-                        outem = 1 / (permeabilidade + 0.5);
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), outem), 5);
+                        expoente = 1 / (permeabilidade + 0.5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), expoente), 5);
                         
 
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -599,7 +600,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);
@@ -622,18 +623,18 @@ namespace WindowsFormsApplication1
                     {
                         ang = GetDouble(textBox_graus.Text);
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
-                        textBox_V.Text = Vtan2.ToString("N2");
-                        textBox_H.Text = Vtan.ToString("N2");
+                        incl_V = 1;
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
+                        textBox_V.Text = incl_V.ToString("N2");
+                        textBox_H.Text = incl_H.ToString("N2");
         
                     }
                     if (radioButton_H_V.Checked == true)
                     {
                         H = GetDouble(textBox_H.Text);
                         V = GetDouble(textBox_V.Text);
-                        Vtan = H;
-                        Vtan2 = V;
+                        incl_H = H;
+                        incl_V = V;
                         ang_rad = Atan(V / H);
                         ang = Round(ang_rad * 180 / PI, 2);
                         textBox_graus.Text = ang.ToString("N2");
@@ -653,7 +654,7 @@ namespace WindowsFormsApplication1
                         textBox_periodoOnda.Text = tm.ToString("N2");
                     }
 
-                    for (ar = hIni; ar <= hfin; ar += incrementoH)
+                    for (ar = valor_inicial; ar <= valor_final; ar += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
@@ -664,45 +665,45 @@ namespace WindowsFormsApplication1
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
                         
 
-                        outem = 1 / (permeabilidade + 0.5);
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), outem), 5);
+                        expoente = 1 / (permeabilidade + 0.5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), expoente), 5);
                         
 
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            W = gamarock * Pow(W, 3);
                             
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
 
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -710,7 +711,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);
@@ -721,7 +722,7 @@ namespace WindowsFormsApplication1
                     }
                 }
 
-                // Permeability mode: P enters outem, emc and both weight formulas, so the breaker
+                // Permeability mode: P enters expoente, emc and both weight formulas, so the breaker
                 // type can change within the sweep.
                 if (comboBox_Parametros_VanDerMeer.Text == "Notational Permeability")
                 {
@@ -733,18 +734,18 @@ namespace WindowsFormsApplication1
                     {
                         ang = GetDouble(textBox_graus.Text);
                         ang_rad = ang * PI / 180;
-                        Vtan2 = 1;
-                        Vtan = Round(Vtan2 / Tan(ang_rad), 2);
-                        textBox_V.Text = Vtan2.ToString("N2");
-                        textBox_H.Text = Vtan.ToString("N2");
+                        incl_V = 1;
+                        incl_H = Round(incl_V / Tan(ang_rad), 2);
+                        textBox_V.Text = incl_V.ToString("N2");
+                        textBox_H.Text = incl_H.ToString("N2");
         
                     }
                     if (radioButton_H_V.Checked == true)
                     {
                         H = GetDouble(textBox_H.Text);
                         V = GetDouble(textBox_V.Text);
-                        Vtan = H;
-                        Vtan2 = V;
+                        incl_H = H;
+                        incl_V = V;
                         ang_rad = Atan(V / H);
                         ang = Round(ang_rad * 180 / PI, 2);
                         textBox_graus.Text = ang.ToString("N2");
@@ -764,7 +765,7 @@ namespace WindowsFormsApplication1
                         textBox_periodoOnda.Text = tm.ToString("N2");
                     }
 
-                    for (permeabilidade = hIni; permeabilidade <= hfin; permeabilidade += incrementoH)
+                    for (permeabilidade = valor_inicial; permeabilidade <= valor_final; permeabilidade += incremento)
                     {
                         contador_guardar++;
                         contador_calcular++;
@@ -773,48 +774,48 @@ namespace WindowsFormsApplication1
 
                         em = Round(Pow(sm, -0.5) * Tan(ang_rad), 5);
                         
-                        // outem is recomputed on every step because it depends on the swept P. P =
+                        // expoente is recomputed on every step because it depends on the swept P. P =
                         // -0.5 gives an infinite exponent through double division, with no
                         // exception.
-                        outem = 1 / (permeabilidade + 0.5);
-                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), outem), 5);
+                        expoente = 1 / (permeabilidade + 0.5);
+                        emc = Round(Pow(6.2 * Pow(permeabilidade, 0.31) * Pow(Tan(ang_rad), 0.5), expoente), 5);
                         
 
                         if (em < emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 6.2 * Pow(ar, 0.2) * Pow(permeabilidade, 0.18) * Pow(nw, -0.1) * Pow(em, -0.5));
+                            W = gamarock * Pow(W, 3);
                             
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
 
                         }
                         if (em > emc)
                         {
-                            component = gamarock / gamaw - 1;
-                            Ho = hs / (component * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
-                            Ho = gamarock * Pow(Ho, 3);
+                            delta = gamarock / gamaw - 1;
+                            W = hs / (delta * 1 * Pow(ar, 0.2) * Pow(permeabilidade, -0.13) * Pow(nw, -0.1) * Pow(Cos(ang_rad) / Sin(ang_rad), 0.5) * Pow(em, permeabilidade));
+                            W = gamarock * Pow(W, 3);
                             
-                            if (Ho <= 1) { Ho = Round(Ho, 4); }
-                            if (Ho > 1 & Ho <= 10) { Ho = Round(Ho, 3); }
-                            if (Ho > 10 & Ho <= 100) { Ho = Round(Ho, 2); }
-                            if (Ho > 100 & Ho <= 1000) { Ho = Round(Ho, 1); }
-                            if (Ho > 1000) { Ho = Round(Ho, 0); }
+                            if (W <= 1) { W = Round(W, 4); }
+                            if (W > 1 & W <= 10) { W = Round(W, 3); }
+                            if (W > 10 & W <= 100) { W = Round(W, 2); }
+                            if (W > 100 & W <= 1000) { W = Round(W, 1); }
+                            if (W > 1000) { W = Round(W, 0); }
                         }
 
-                        string O_M_GGG = "";
-                        if (em < emc) { O_M_GGG = "Plunging"; }
-                        if (em > emc) { O_M_GGG = "Surging"; }
+                        string OM = "";
+                        if (em < emc) { OM = "Plunging"; }
+                        if (em > emc) { OM = "Surging"; }
 
-                        Listas.list_O_M_VanDerMeer_N_gal.Add(O_M_GGG);
+                        Listas.list_O_M_VanDerMeer_N_gal.Add(OM);
                         Listas.list_h_VanDerMeer_N_gal.Add(hs);
                         Listas.list_incl_graus_VanDerMeer_N_gal.Add(ang);
-                        Listas.list_incl_H_VanDerMeer_N_gal.Add(Vtan);
-                        Listas.list_incl_V_VanDerMeer_N_gal.Add(Vtan2);
+                        Listas.list_incl_H_VanDerMeer_N_gal.Add(incl_H);
+                        Listas.list_incl_V_VanDerMeer_N_gal.Add(incl_V);
                         Listas.list_gamas_VanDerMeer_N_gal.Add(gamarock);
                         Listas.list_gamaw_VanDerMeer_N_gal.Add(gamaw);
                         Listas.list_num_onda_VanDerMeer_N_gal.Add(nw);
@@ -822,7 +823,7 @@ namespace WindowsFormsApplication1
                         Listas.list_tm_VanDerMeer_N_gal.Add(tm);
                         Listas.list_lom_VanDerMeer_N_gal.Add(comp_onda);
                         Listas.list_permeabilidade_VanDerMeer_N_gal.Add(permeabilidade);
-                        Listas.list_w_VanDerMeer_N_gal.Add(Ho);
+                        Listas.list_w_VanDerMeer_N_gal.Add(W);
                         Listas.list_em_VanDerMeer_N_gal.Add(em);
                         Listas.list_emc_VanDerMeer_N_gal.Add(emc);
                         Listas.list_sm_VanDerMeer_N_gal.Add(sm);

@@ -10,8 +10,7 @@ namespace WindowsFormsApplication1
             //to guarantee that the result was calculated before saving in a list
             contador_calcular++;
 
-            double lb, Ws, Wa, gama, math_result, declividade, N, Sd, Pp, ln, tm, incl_graus, incl_rad, incl_V, incl_H, Notational_Perm, Strict_Perm, E_M, Irribaren_MC, Im, hs, Lom, h, h2_lom, A;
-            string TipoResult, SM;
+            double lb, delta, Wa, declividade, N, Sd, Pp, ln, tm, incl_graus, incl_rad, incl_V, incl_H, expoente, Irribaren_MC, Dn, Im, hs, W;
 
             /*
             Catching the exceptions to prevent the program to crash. The user is alerted using a pop-up warning for not filling the text boxes
@@ -78,87 +77,87 @@ namespace WindowsFormsApplication1
                 Im = Math.Pow(declividade, -0.5) * Math.Tan(incl_rad);          // to calculate Irribaren number
                 textBoxIrribaren_M.Text = Math.Round(Im, 5).ToString();         // to retur "Irribaren" in the text box
 
-                Notational_Perm = 1 / (Pp + 0.5);                               //to calculate 1/(Pp+0.5), necessessary to calculate Irribaren critic number
+                expoente = 1 / (Pp + 0.5);                               //to calculate 1/(Pp+0.5), necessessary to calculate Irribaren critic number
                 // Critical surf-similarity number, (6.2 * P^0.31 * sqrt(tan a))^(1/(P+0.5)).
                 // Example: P = 0.4 and tan a = 0.5 give 6.2*0.753*0.707 ≈ 3.30, raised to 1/0.9,
                 // which is about 3.77. The plunging and surging branches below are chosen by
                 // comparing Im with this value.
-                Strict_Perm = Math.Pow(6.2 * Math.Pow(Pp, 0.31) * Math.Pow(Math.Tan(incl_rad), 0.5), Notational_Perm);
+                Irribaren_MC = Math.Pow(6.2 * Math.Pow(Pp, 0.31) * Math.Pow(Math.Tan(incl_rad), 0.5), expoente);
                 // to calculate the critic number of Irribaren (Im < M_c = plunging and "vice-versa")
-                textBox_irribaren_MC.Text = Math.Round(Strict_Perm, 5).ToString();  // return critic Irribaren in textbox
+                textBox_irribaren_MC.Text = Math.Round(Irribaren_MC, 5).ToString();  // return critic Irribaren in textbox
 
                 //to use if conditions to estimate Hs (damage level)
-                if (Im < Strict_Perm)
+                if (Im < Irribaren_MC)
                 {
                     textBox_sinal_maiormenor.Text = "<";
                     textBox_TipoDeRebentacao.Text = "PLUNGING BREAKING";
-                    // Ws is the relative buoyant density, (armour unit weight / water unit weight)
+                    // delta is the relative buoyant density, (armour unit weight / water unit weight)
                     // - 1. Example: 26/10 - 1 = 1.6. It is used as a divisor, so equal unit
                     // weights give a zero divisor.
-                    Ws = lb / Wa - 1;
-                    // Plunging branch. E_M = hs / (Ws * 6.2 * Sd^0.2 * P^0.18 * N^-0.1 * Im^-0.5).
-                    // N = 0 makes N^-0.1 infinite, which drives E_M to zero.
-                    E_M = hs / (Ws * 6.2 * Math.Pow(Sd, 0.2) * Math.Pow(Pp, 0.18) * Math.Pow(N, -0.1) * Math.Pow(Im, -0.5));
+                    delta = lb / Wa - 1;
+                    // Plunging branch. Dn = hs / (delta * 6.2 * Sd^0.2 * P^0.18 * N^-0.1 * Im^-0.5).
+                    // N = 0 makes N^-0.1 infinite, which drives Dn to zero.
+                    Dn = hs / (delta * 6.2 * Math.Pow(Sd, 0.2) * Math.Pow(Pp, 0.18) * Math.Pow(N, -0.1) * Math.Pow(Im, -0.5));
 
-                    // The result is the unit weight times E_M cubed. Because of the cube, small
+                    // The result is the unit weight times Dn cubed. Because of the cube, small
                     // errors in hs show up roughly tripled in the result.
-                    h = lb * Math.Pow(E_M, 3);
+                    W = lb * Math.Pow(Dn, 3);
 
-                    // The number of decimals shrinks as h grows, so about four significant digits
+                    // The number of decimals shrinks as W grows, so about four significant digits
                     // are shown. Each band is checked on its own, and exactly one of them matches
-                    // any finite h.
-                    if (h <= 1)
+                    // any finite W.
+                    if (W <= 1)
                     {
-                        textBox_result.Text = Math.Round(h, 4).ToString();       //"Eg ≤ 1"
+                        textBox_result.Text = Math.Round(W, 4).ToString();       //"W ≤ 1"
                     }
-                    if (h > 1 & h <= 10)
+                    if (W > 1 & W <= 10)
                     {
-                        textBox_result.Text = Math.Round(h, 3).ToString();       //"1 < Eg ≤ 10"
+                        textBox_result.Text = Math.Round(W, 3).ToString();       //"1 < W ≤ 10"
                     }
-                    if (h > 10 & h <= 100)
+                    if (W > 10 & W <= 100)
                     {
-                        textBox_result.Text = Math.Round(h, 2).ToString();   //"10 < Eg ≤ 100"
+                        textBox_result.Text = Math.Round(W, 2).ToString();   //"10 < W ≤ 100"
                     }
-                    if (h > 100 & h <= 1000)
+                    if (W > 100 & W <= 1000)
                     {
-                        textBox_result.Text = Math.Round(h, 1).ToString();   //"100 < Eg ≤ 1000"
+                        textBox_result.Text = Math.Round(W, 1).ToString();   //"100 < W ≤ 1000"
                     }
-                    if (h > 1000)
+                    if (W > 1000)
                     {
-                        textBox_result.Text = Math.Round(h, 0).ToString();   //"1000 < Eg"
+                        textBox_result.Text = Math.Round(W, 0).ToString();   //"1000 < W"
                     }
                 }
                 // When Im equals the critical value exactly, neither branch runs. The breaker-type
                 // and result boxes then keep whatever the previous calculation put there.
-                if (Im > Strict_Perm)
+                if (Im > Irribaren_MC)
                 {
                     textBox_sinal_maiormenor.Text = ">";
                     textBox_TipoDeRebentacao.Text = "SURGING BREAKING";
-                    Ws = lb / Wa - 1;
+                    delta = lb / Wa - 1;
                     // Surging branch. It uses P^-0.13, sqrt(cot a) and Im^P in place of the
                     // plunging terms.
-                    E_M = hs / (Ws * 1 * Math.Pow(Sd, 0.2) * Math.Pow(Pp, -0.13) * Math.Pow(N, -0.1) * Math.Pow((Math.Cos(incl_rad) / Math.Sin(incl_rad)), 0.5) * Math.Pow(Im, (Pp)));
-                    h = lb * Math.Pow(E_M, 3);
+                    Dn = hs / (delta * 1 * Math.Pow(Sd, 0.2) * Math.Pow(Pp, -0.13) * Math.Pow(N, -0.1) * Math.Pow((Math.Cos(incl_rad) / Math.Sin(incl_rad)), 0.5) * Math.Pow(Im, (Pp)));
+                    W = lb * Math.Pow(Dn, 3);
 
-                    if (h <= 1)
+                    if (W <= 1)
                     {
-                        textBox_result.Text = Math.Round(h, 4).ToString();       //"Eg ≤ 1"
+                        textBox_result.Text = Math.Round(W, 4).ToString();       //"W ≤ 1"
                     }
-                    if (h > 1 & h <= 10)
+                    if (W > 1 & W <= 10)
                     {
-                        textBox_result.Text = Math.Round(h, 3).ToString();       //"1 < Eg ≤ 10"
+                        textBox_result.Text = Math.Round(W, 3).ToString();       //"1 < W ≤ 10"
                     }
-                    if (h > 10 & h <= 100)
+                    if (W > 10 & W <= 100)
                     {
-                        textBox_result.Text = Math.Round(h, 2).ToString();   //"10 < Eg ≤ 100"
+                        textBox_result.Text = Math.Round(W, 2).ToString();   //"10 < W ≤ 100"
                     }
-                    if (h > 100 & h <= 1000)
+                    if (W > 100 & W <= 1000)
                     {
-                        textBox_result.Text = Math.Round(h, 1).ToString();   //"100 < Eg ≤ 1000"
+                        textBox_result.Text = Math.Round(W, 1).ToString();   //"100 < W ≤ 1000"
                     }
-                    if (h > 1000)
+                    if (W > 1000)
                     {
-                        textBox_result.Text = Math.Round(h, 0).ToString();   //"1000 < Eg"
+                        textBox_result.Text = Math.Round(W, 0).ToString();   //"1000 < W"
                     }
 
                 }
@@ -267,9 +266,8 @@ namespace WindowsFormsApplication1
             }
             catch
             {
-                // A failure here was already reported by the first catch. The assignment only
-                // keeps the block non-empty, so the same pop-up is not shown twice.
-                A = 0; //just to fast the prgram and do not has duplicated the message pop-up correspontding to the exceptions
+                // A failure here was already reported by the first catch, so the same pop-up is
+                // not shown twice.
             }
             #endregion
         }
