@@ -12,41 +12,39 @@ namespace WindowsFormsApplication1.Class_auxiliares
         /// </summary>
         public void SaveAsBitmap(Control control, string fileName)
         {
-            Graphics a = control.CreateGraphics();
-            Bitmap c = new Bitmap(control.Width, control.Height);
+            Graphics graficos = control.CreateGraphics();
+            Bitmap imagem = new Bitmap(control.Width, control.Height);
             // The rectangle starts at 0,0 and has the control's own size, so the whole control is
             // captured and nothing around it.
-            control.DrawToBitmap(c, new Rectangle(0, 0, control.Width, control.Height));
+            control.DrawToBitmap(imagem, new Rectangle(0, 0, control.Width, control.Height));
             try
             {
-                c.Save(fileName);
+                imagem.Save(fileName);
             }
             finally
             {
-                c.Dispose();
-                a.Dispose();
+                imagem.Dispose();
+                graficos.Dispose();
             }
         }
 
         /// <summary>
         /// This centres the form on the primary monitor only, using whole-number maths.
         /// </summary>
-        public static void CenterToScreen(System.Windows.Forms.Form F1)
+        public static void CenterToScreen(System.Windows.Forms.Form formulario)
         {
             //  mostra o formulario no centro da tela
-            int heigh = SystemInformation.PrimaryMonitorSize.Height;
-            int width = SystemInformation.PrimaryMonitorSize.Width;
+            int altura = SystemInformation.PrimaryMonitorSize.Height;
+            int largura = SystemInformation.PrimaryMonitorSize.Width;
 
-            // X is the top edge even though it is worked out from the height. Integer division
-            // drops the fractions. For a 1920x1080 screen and an 800x600 form this gives X = 540 -
-            // 300 = 240.
-            int X = (int)(heigh / 2) - (int)(F1.Height / 2);
-            // Y is the left edge. For the same case it gives 960 - 400 = 560. A form wider than
-            // the screen gets a negative value.
-            int Y = (int)(width / 2) - (int)((F1.Width) / 2);
+            // Integer division drops the fractions. For a 1920x1080 screen and an 800x600 form
+            // this gives topo = 540 - 300 = 240.
+            int topo = altura / 2 - formulario.Height / 2;
+            // For the same case esquerda = 960 - 400 = 560. A form wider than the screen gets a
+            // negative value.
+            int esquerda = largura / 2 - formulario.Width / 2;
 
-            // Point takes the left edge first, which is why Y comes before X here.
-            F1.Location = new System.Drawing.Point(Y, X);
+            formulario.Location = new System.Drawing.Point(esquerda, topo);
         }
     }
 }
