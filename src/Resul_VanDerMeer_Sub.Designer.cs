@@ -44,12 +44,12 @@ namespace WindowsFormsApplication1
             this.coluna_peso_água = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_area_erodida = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_caracteristicas_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XX = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XXX = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_comprimento_onda_local = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_comprimento_onda_largo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_profundidade_local = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_altura_submersa = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XXXXXx = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XXXXX = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_altura_agua_acima_obra = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_declividade = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel2 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
             this.panel1.SuspendLayout();
@@ -150,12 +150,12 @@ namespace WindowsFormsApplication1
             this.coluna_peso_água,
             this.coluna_area_erodida,
             this.coluna_caracteristicas_onda,
-            this.XX,
-            this.XXX,
+            this.coluna_comprimento_onda_local,
+            this.coluna_comprimento_onda_largo,
             this.coluna_profundidade_local,
             this.coluna_altura_submersa,
-            this.XXXXXx,
-            this.XXXXX});
+            this.coluna_altura_agua_acima_obra,
+            this.coluna_declividade});
             this.dataGridView_result.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView_result.Location = new System.Drawing.Point(0, 0);
             this.dataGridView_result.Name = "dataGridView_result";
@@ -205,17 +205,17 @@ namespace WindowsFormsApplication1
             this.coluna_caracteristicas_onda.Name = "coluna_caracteristicas_onda";
             this.coluna_caracteristicas_onda.Width = 130;
             // 
-            // XX
+            // coluna_comprimento_onda_local
             // 
-            this.XX.HeaderText = "Comprimento de Onda Local (m)";
-            this.XX.Name = "XX";
-            this.XX.Width = 130;
+            this.coluna_comprimento_onda_local.HeaderText = "Comprimento de Onda Local (m)";
+            this.coluna_comprimento_onda_local.Name = "coluna_comprimento_onda_local";
+            this.coluna_comprimento_onda_local.Width = 130;
             // 
-            // XXX
+            // coluna_comprimento_onda_largo
             // 
-            this.XXX.HeaderText = "Comprimento de Onda ao Largo (m)";
-            this.XXX.Name = "XXX";
-            this.XXX.Width = 130;
+            this.coluna_comprimento_onda_largo.HeaderText = "Comprimento de Onda ao Largo (m)";
+            this.coluna_comprimento_onda_largo.Name = "coluna_comprimento_onda_largo";
+            this.coluna_comprimento_onda_largo.Width = 130;
             // 
             // coluna_profundidade_local
             // 
@@ -229,17 +229,17 @@ namespace WindowsFormsApplication1
             this.coluna_altura_submersa.Name = "coluna_altura_submersa";
             this.coluna_altura_submersa.Width = 130;
             // 
-            // XXXXXx
+            // coluna_altura_agua_acima_obra
             // 
-            this.XXXXXx.HeaderText = "Altura de Água acima da Obra (m)";
-            this.XXXXXx.Name = "XXXXXx";
-            this.XXXXXx.Width = 130;
+            this.coluna_altura_agua_acima_obra.HeaderText = "Altura de Água acima da Obra (m)";
+            this.coluna_altura_agua_acima_obra.Name = "coluna_altura_agua_acima_obra";
+            this.coluna_altura_agua_acima_obra.Width = 130;
             // 
-            // XXXXX
+            // coluna_declividade
             // 
-            this.XXXXX.HeaderText = "Declividade da Onda";
-            this.XXXXX.Name = "XXXXX";
-            this.XXXXX.Width = 130;
+            this.coluna_declividade.HeaderText = "Declividade da Onda";
+            this.coluna_declividade.Name = "coluna_declividade";
+            this.coluna_declividade.Width = 130;
             // 
             // panel2
             // 
@@ -293,11 +293,11 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_água;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_area_erodida;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_caracteristicas_onda;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XX;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XXX;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_comprimento_onda_local;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_comprimento_onda_largo;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_profundidade_local;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_altura_submersa;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XXXXXx;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XXXXX;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_altura_agua_acima_obra;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_declividade;
     }
 }

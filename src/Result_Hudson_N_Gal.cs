@@ -23,7 +23,7 @@ namespace WindowsFormsApplication1
         private DataGridViewTextBoxColumn coluna_contador;
         private DataGridViewTextBoxColumn coluna_altura_onda;
         private DataGridViewTextBoxColumn coluna_inclinacao_talude;
-        private DataGridViewTextBoxColumn XXX;
+        private DataGridViewTextBoxColumn coluna_inclinacao_HV;
         private DataGridViewTextBoxColumn coluna_peso_blocos;
         private DataGridViewTextBoxColumn coluna_peso_água;
         private DataGridViewTextBoxColumn coeficiente_estabilidade;
@@ -258,7 +258,7 @@ namespace WindowsFormsApplication1
             this.coluna_contador = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_altura_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_inclinacao_talude = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XXX = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_inclinacao_HV = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_blocos = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_água = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coeficiente_estabilidade = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -324,7 +324,7 @@ namespace WindowsFormsApplication1
             this.coluna_contador,
             this.coluna_altura_onda,
             this.coluna_inclinacao_talude,
-            this.XXX,
+            this.coluna_inclinacao_HV,
             this.coluna_peso_blocos,
             this.coluna_peso_água,
             this.coeficiente_estabilidade,
@@ -422,14 +422,14 @@ namespace WindowsFormsApplication1
             this.coluna_inclinacao_talude.Name = "coluna_inclinacao_talude";
             this.coluna_inclinacao_talude.Width = 130;
             // 
-            // XXX
+            // coluna_inclinacao_HV
             // 
             dataGridViewCellStyle6.SelectionBackColor = System.Drawing.Color.White;
             dataGridViewCellStyle6.SelectionForeColor = System.Drawing.Color.Black;
-            this.XXX.DefaultCellStyle = dataGridViewCellStyle6;
-            this.XXX.HeaderText = "Slope Angle (H/V)";
-            this.XXX.Name = "XXX";
-            this.XXX.Width = 130;
+            this.coluna_inclinacao_HV.DefaultCellStyle = dataGridViewCellStyle6;
+            this.coluna_inclinacao_HV.HeaderText = "Slope Angle (H/V)";
+            this.coluna_inclinacao_HV.Name = "coluna_inclinacao_HV";
+            this.coluna_inclinacao_HV.Width = 130;
             // 
             // coluna_peso_blocos
             // 

@@ -20,15 +20,15 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_altura_onda;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_blocos;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_água;
-        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_inclinacao_talude;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_num_ondas;
-        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_area_erodida;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_nivel_dano;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_caracter_onda;
-        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_permeabilidade;
-        private System.Windows.Forms.DataGridViewTextBoxColumn X;
-        private System.Windows.Forms.DataGridViewTextBoxColumn xx;
-        private System.Windows.Forms.DataGridViewTextBoxColumn xxx;
-        private System.Windows.Forms.DataGridViewTextBoxColumn xxxx;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_comprimento_onda;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_parametro_estabilidade;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_declividade;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_iribarren_medio;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_iribarren_critico;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_tipo_rebentacao;
 
         /// <summary>
         /// Limpar os recursos que estão sendo usados.
@@ -69,15 +69,15 @@ namespace WindowsFormsApplication1
             this.coluna_altura_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_blocos = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_água = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.coluna_inclinacao_talude = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_num_ondas = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.coluna_area_erodida = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_nivel_dano = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_caracter_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.coluna_permeabilidade = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.X = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.xx = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.xxx = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.xxxx = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_comprimento_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_parametro_estabilidade = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_declividade = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_iribarren_medio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_iribarren_critico = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_tipo_rebentacao = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_result)).BeginInit();
@@ -185,15 +185,15 @@ namespace WindowsFormsApplication1
             this.coluna_altura_onda,
             this.coluna_peso_blocos,
             this.coluna_peso_água,
-            this.coluna_inclinacao_talude,
             this.coluna_num_ondas,
-            this.coluna_area_erodida,
+            this.coluna_nivel_dano,
             this.coluna_caracter_onda,
-            this.coluna_permeabilidade,
-            this.X,
-            this.xx,
-            this.xxx,
-            this.xxxx});
+            this.coluna_comprimento_onda,
+            this.coluna_parametro_estabilidade,
+            this.coluna_declividade,
+            this.coluna_iribarren_medio,
+            this.coluna_iribarren_critico,
+            this.coluna_tipo_rebentacao});
             this.dataGridView_result.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView_result.Location = new System.Drawing.Point(0, 0);
             this.dataGridView_result.Name = "dataGridView_result";
@@ -242,63 +242,63 @@ namespace WindowsFormsApplication1
             this.coluna_peso_água.Name = "coluna_peso_água";
             this.coluna_peso_água.Width = 120;
             // 
-            // coluna_inclinacao_talude
-            // 
-            this.coluna_inclinacao_talude.HeaderText = "Number of Incident Waves";
-            this.coluna_inclinacao_talude.Name = "coluna_inclinacao_talude";
-            this.coluna_inclinacao_talude.Width = 120;
-            // 
             // coluna_num_ondas
             // 
-            this.coluna_num_ondas.HeaderText = "Damage Level (Nod)";
+            this.coluna_num_ondas.HeaderText = "Number of Incident Waves";
             this.coluna_num_ondas.Name = "coluna_num_ondas";
             this.coluna_num_ondas.Width = 120;
             // 
-            // coluna_area_erodida
+            // coluna_nivel_dano
             // 
-            this.coluna_area_erodida.HeaderText = "Mean Wave Period (s)";
-            this.coluna_area_erodida.Name = "coluna_area_erodida";
-            this.coluna_area_erodida.Width = 120;
+            this.coluna_nivel_dano.HeaderText = "Damage Level (Nod)";
+            this.coluna_nivel_dano.Name = "coluna_nivel_dano";
+            this.coluna_nivel_dano.Width = 120;
             // 
             // coluna_caracter_onda
             // 
-            this.coluna_caracter_onda.HeaderText = "Deepwater Wave Length (m)";
+            this.coluna_caracter_onda.HeaderText = "Mean Wave Period (s)";
             this.coluna_caracter_onda.Name = "coluna_caracter_onda";
             this.coluna_caracter_onda.Width = 120;
             // 
-            // coluna_permeabilidade
+            // coluna_comprimento_onda
             // 
-            this.coluna_permeabilidade.HeaderText = "Stability Parameter";
-            this.coluna_permeabilidade.Name = "coluna_permeabilidade";
-            this.coluna_permeabilidade.Width = 120;
+            this.coluna_comprimento_onda.HeaderText = "Deepwater Wave Length (m)";
+            this.coluna_comprimento_onda.Name = "coluna_comprimento_onda";
+            this.coluna_comprimento_onda.Width = 120;
             // 
-            // X
+            // coluna_parametro_estabilidade
             // 
-            this.X.HeaderText = "Deepwater Wave Steepness";
-            this.X.Name = "X";
-            this.X.Width = 120;
+            this.coluna_parametro_estabilidade.HeaderText = "Stability Parameter";
+            this.coluna_parametro_estabilidade.Name = "coluna_parametro_estabilidade";
+            this.coluna_parametro_estabilidade.Width = 120;
             // 
-            // xx
+            // coluna_declividade
             // 
-            this.xx.HeaderText = "Mean Iribarren Number";
-            this.xx.Name = "xx";
-            this.xx.Width = 120;
+            this.coluna_declividade.HeaderText = "Deepwater Wave Steepness";
+            this.coluna_declividade.Name = "coluna_declividade";
+            this.coluna_declividade.Width = 120;
             // 
-            // xxx
+            // coluna_iribarren_medio
             // 
-            this.xxx.HeaderText = "Critical Iribarren Number";
-            this.xxx.Name = "xxx";
-            this.xxx.Width = 120;
+            this.coluna_iribarren_medio.HeaderText = "Mean Iribarren Number";
+            this.coluna_iribarren_medio.Name = "coluna_iribarren_medio";
+            this.coluna_iribarren_medio.Width = 120;
             // 
-            // xxxx
+            // coluna_iribarren_critico
+            // 
+            this.coluna_iribarren_critico.HeaderText = "Critical Iribarren Number";
+            this.coluna_iribarren_critico.Name = "coluna_iribarren_critico";
+            this.coluna_iribarren_critico.Width = 120;
+            // 
+            // coluna_tipo_rebentacao
             // 
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.White;
-            this.xxxx.DefaultCellStyle = dataGridViewCellStyle3;
-            this.xxxx.HeaderText = "Breaking Type";
-            this.xxxx.Name = "xxxx";
-            this.xxxx.Width = 120;
+            this.coluna_tipo_rebentacao.DefaultCellStyle = dataGridViewCellStyle3;
+            this.coluna_tipo_rebentacao.HeaderText = "Breaking Type";
+            this.coluna_tipo_rebentacao.Name = "coluna_tipo_rebentacao";
+            this.coluna_tipo_rebentacao.Width = 120;
             // 
             // Result_Powel_Allsop_Galg
             // 

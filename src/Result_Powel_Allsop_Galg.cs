@@ -188,7 +188,7 @@ namespace WindowsFormsApplication1
             // must confirm first.
             if (System.Windows.Forms.MessageBox.Show("Are you sure you want delete the row", "WARNING", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
-                int cont = System.Convert.ToInt16(numericUpDown1.Value);
+                int linha_seleccionada = System.Convert.ToInt16(numericUpDown1.Value);
                 numericUpDown1.Maximum = contador_decimal_guardar;
 
                 // The grid is emptied before the reload because carregar_resultados only adds
@@ -197,19 +197,19 @@ namespace WindowsFormsApplication1
 
                 // The selector is 1-based and the lists are 0-based. For example, picking 3
                 // removes index 2 from every list, which keeps the lists aligned.
-                Listas.list_w_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_h_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_gamas_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_gamaw_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_numero_ondas_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_nivel_dano_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_periodo_onda_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_comprimento_onda_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_numero_estabilidade_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_declividade_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_irribaren_medio_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_irribaren_critico_Powell_Allsop_Gal.RemoveAt(cont - 1);
-                Listas.list_O_M_VanDerMeer_Powell_Allsop_Gal.RemoveAt(cont - 1);
+                Listas.list_w_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_h_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_gamas_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_gamaw_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_numero_ondas_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_nivel_dano_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_periodo_onda_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_comprimento_onda_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_numero_estabilidade_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_declividade_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_irribaren_medio_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_irribaren_critico_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
+                Listas.list_O_M_VanDerMeer_Powell_Allsop_Gal.RemoveAt(linha_seleccionada - 1);
 
                 // The counter is lowered before the reload so that the reload sets the selector
                 // maximum and the button states from the new count.

@@ -46,7 +46,7 @@ namespace WindowsFormsApplication1
             this.coluna_declividade_pico = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_iribarren_medio = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_iribarren_critico = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.S_P = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_tipo_rebentacao = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fi = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Rc__H = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.verif = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -174,7 +174,7 @@ namespace WindowsFormsApplication1
             this.coluna_declividade_pico,
             this.coluna_iribarren_medio,
             this.coluna_iribarren_critico,
-            this.S_P,
+            this.coluna_tipo_rebentacao,
             this.fi,
             this.Rc__H,
             this.verif});
@@ -302,11 +302,11 @@ namespace WindowsFormsApplication1
             this.coluna_iribarren_critico.HeaderText = "Critical Iribarren Number";
             this.coluna_iribarren_critico.Name = "coluna_iribarren_critico";
             // 
-            // S_P
+            // coluna_tipo_rebentacao
             // 
-            this.S_P.HeaderText = "Breaking Type";
-            this.S_P.Name = "S_P";
-            this.S_P.Width = 40;
+            this.coluna_tipo_rebentacao.HeaderText = "Breaking Type";
+            this.coluna_tipo_rebentacao.Name = "coluna_tipo_rebentacao";
+            this.coluna_tipo_rebentacao.Width = 40;
             // 
             // fi
             // 
@@ -378,7 +378,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_declividade_pico;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_iribarren_medio;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_iribarren_critico;
-        private System.Windows.Forms.DataGridViewTextBoxColumn S_P;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_tipo_rebentacao;
         private System.Windows.Forms.DataGridViewTextBoxColumn fi;
         private System.Windows.Forms.DataGridViewTextBoxColumn Rc__H;
         private System.Windows.Forms.DataGridViewTextBoxColumn verif;

@@ -265,8 +265,9 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Deletes case number a (1-based) by removing index a - 1 from every parallel result list.
-        /// The grid is then rebuilt from the lists, so the remaining rows are renumbered from 1.
+        /// Deletes the selected case (1-based) by removing index linha_seleccionada - 1 from
+        /// every parallel result list. The grid is then rebuilt from the lists, so the remaining
+        /// rows are renumbered from 1.
         /// </summary>
         private void button_apagar_linha_seleccionada_Click_1(object sender, EventArgs e)
         {
@@ -274,7 +275,7 @@ namespace WindowsFormsApplication1
             {
                 // This is read before anything changes. It is converted to a 16-bit integer, so it
                 // must stay within that range.
-                int a = Convert.ToInt16(numericUpDown1.Value);
+                int linha_seleccionada = Convert.ToInt16(numericUpDown1.Value);
                 numericUpDown1.Maximum = contador_decimal_guardar;
 
                 // The grid is emptied first because carregar_resultados writes rows by index and
@@ -282,29 +283,29 @@ namespace WindowsFormsApplication1
                 dataGridView_result.Rows.Clear();
 
                 //limpar listas
-                Listas.list_h_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_graus_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_H_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_V_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_gamas_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_gamaw_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_num_onda_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_rc_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_area_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_permeabilidade_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_tm_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_lom_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_tp_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_lop_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_w_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_fi_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_rc_sobre_h_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_sop_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_verif_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_sm_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_em_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_emc_VanDerMeer_Galgavel.RemoveAt(a - 1);
-                Listas.list_O_M_VanDerMeer_Galgavel.RemoveAt(a - 1);
+                Listas.list_h_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_graus_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_H_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_V_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_gamas_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_gamaw_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_num_onda_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_rc_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_area_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_permeabilidade_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_tm_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_lom_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_tp_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_lop_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_w_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_fi_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_rc_sobre_h_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_sop_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_verif_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_sm_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_em_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_emc_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
+                Listas.list_O_M_VanDerMeer_Galgavel.RemoveAt(linha_seleccionada - 1);
 
                 // This is decremented only after all removals, just before the reload.
                 // carregar_resultados reads this count to set the selector maximum and to decide

@@ -32,18 +32,18 @@ namespace WindowsFormsApplication1
             this.coluna_peso_blocos_colocar = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_altura_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_inclinacao_talude = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XX = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_inclinacao_HV = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_num_ondas = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_area_erodida = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_caracter_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XXX = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_comprimento_onda = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_permeabilidade = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.XXXX = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_declividade = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_blocos = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_água = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.em = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.emc = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.s_P = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_tipo_rebentacao = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_result)).BeginInit();
@@ -105,18 +105,18 @@ namespace WindowsFormsApplication1
             this.coluna_peso_blocos_colocar,
             this.coluna_altura_onda,
             this.coluna_inclinacao_talude,
-            this.XX,
+            this.coluna_inclinacao_HV,
             this.coluna_num_ondas,
             this.coluna_area_erodida,
             this.coluna_caracter_onda,
-            this.XXX,
+            this.coluna_comprimento_onda,
             this.coluna_permeabilidade,
-            this.XXXX,
+            this.coluna_declividade,
             this.coluna_peso_blocos,
             this.coluna_peso_água,
             this.em,
             this.emc,
-            this.s_P});
+            this.coluna_tipo_rebentacao});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -210,10 +210,10 @@ namespace WindowsFormsApplication1
             this.coluna_inclinacao_talude.Name = "coluna_inclinacao_talude";
             this.coluna_inclinacao_talude.Width = 130;
             // 
-            // XX
+            // coluna_inclinacao_HV
             // 
-            this.XX.HeaderText = "Slope Angle (H/V)";
-            this.XX.Name = "XX";
+            this.coluna_inclinacao_HV.HeaderText = "Slope Angle (H/V)";
+            this.coluna_inclinacao_HV.Name = "coluna_inclinacao_HV";
             // 
             // coluna_num_ondas
             // 
@@ -230,20 +230,20 @@ namespace WindowsFormsApplication1
             this.coluna_caracter_onda.HeaderText = "Mean Wave Period (s)";
             this.coluna_caracter_onda.Name = "coluna_caracter_onda";
             // 
-            // XXX
+            // coluna_comprimento_onda
             // 
-            this.XXX.HeaderText = "Deepwater Wave Length (m)";
-            this.XXX.Name = "XXX";
+            this.coluna_comprimento_onda.HeaderText = "Deepwater Wave Length (m)";
+            this.coluna_comprimento_onda.Name = "coluna_comprimento_onda";
             // 
             // coluna_permeabilidade
             // 
             this.coluna_permeabilidade.HeaderText = "Notational Permeability ";
             this.coluna_permeabilidade.Name = "coluna_permeabilidade";
             // 
-            // XXXX
+            // coluna_declividade
             // 
-            this.XXXX.HeaderText = "Deepwater Wave Steepness";
-            this.XXXX.Name = "XXXX";
+            this.coluna_declividade.HeaderText = "Deepwater Wave Steepness";
+            this.coluna_declividade.Name = "coluna_declividade";
             // 
             // coluna_peso_blocos
             // 
@@ -269,11 +269,11 @@ namespace WindowsFormsApplication1
             this.emc.Name = "emc";
             this.emc.Width = 80;
             // 
-            // s_P
+            // coluna_tipo_rebentacao
             // 
-            this.s_P.HeaderText = "Breaking Type";
-            this.s_P.Name = "s_P";
-            this.s_P.Width = 40;
+            this.coluna_tipo_rebentacao.HeaderText = "Breaking Type";
+            this.coluna_tipo_rebentacao.Name = "coluna_tipo_rebentacao";
+            this.coluna_tipo_rebentacao.Width = 40;
             // 
             // Result_VanDerMeer_N_Galgavel
             // 
@@ -313,17 +313,17 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_blocos_colocar;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_altura_onda;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_inclinacao_talude;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XX;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_inclinacao_HV;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_num_ondas;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_area_erodida;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_caracter_onda;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XXX;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_comprimento_onda;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_permeabilidade;
-        private System.Windows.Forms.DataGridViewTextBoxColumn XXXX;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_declividade;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_blocos;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_água;
         private System.Windows.Forms.DataGridViewTextBoxColumn em;
         private System.Windows.Forms.DataGridViewTextBoxColumn emc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn s_P;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_tipo_rebentacao;
     }
 }

@@ -35,7 +35,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_obra;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_blocos_manto;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_blocos;
-        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_peso_água;
+        private System.Windows.Forms.DataGridViewTextBoxColumn coluna_cota_coroamento;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_num_camadas_manto;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_coeficiente_camada;
         private System.Windows.Forms.DataGridViewTextBoxColumn coluna_porosidade_camada;
@@ -171,15 +171,15 @@ namespace WindowsFormsApplication1
         {
             if (MessageBox.Show("Are you sure you want delete the row", "WARNING", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
             {
-                // The spinner is 1-based and the lists are 0-based, hence x - 1 below.
+                // The spinner is 1-based and the lists are 0-based, hence linha_seleccionada - 1 below.
                 // Convert.ToInt16 caps the row number at 32767.
-                int x = Convert.ToInt16(numericUpDown1.Value); numericUpDown1.Maximum = contador_decimal_guardar;
+                int linha_seleccionada = Convert.ToInt16(numericUpDown1.Value); numericUpDown1.Maximum = contador_decimal_guardar;
                 // Rows are cleared before reloading because carregar_resultados adds rows without
                 // clearing; skipping this would duplicate every row.
                 DataGridView tabela = this.dataGridView_result; tabela.Rows.Clear();
                 // All eleven lists must lose the same index, or later rows would pair values from
                 // different saved results.
-                Listas.list_obra.RemoveAt(x - 1); Listas.blocos_manto.RemoveAt(x - 1); Listas.peso_volumico_blocos.RemoveAt(x - 1); Listas.cota_coroamento.RemoveAt(x - 1); Listas.camadas_manto.RemoveAt(x - 1); Listas.coeficiente_camada.RemoveAt(x - 1); Listas.porosidade_camada.RemoveAt(x - 1); Listas.blocos_no_coroamento.RemoveAt(x - 1); Listas.blocos_unidade_area.RemoveAt(x - 1); Listas.largura_coroamento.RemoveAt(x - 1); Listas.espessura_camadas.RemoveAt(x - 1);
+                Listas.list_obra.RemoveAt(linha_seleccionada - 1); Listas.blocos_manto.RemoveAt(linha_seleccionada - 1); Listas.peso_volumico_blocos.RemoveAt(linha_seleccionada - 1); Listas.cota_coroamento.RemoveAt(linha_seleccionada - 1); Listas.camadas_manto.RemoveAt(linha_seleccionada - 1); Listas.coeficiente_camada.RemoveAt(linha_seleccionada - 1); Listas.porosidade_camada.RemoveAt(linha_seleccionada - 1); Listas.blocos_no_coroamento.RemoveAt(linha_seleccionada - 1); Listas.blocos_unidade_area.RemoveAt(linha_seleccionada - 1); Listas.largura_coroamento.RemoveAt(linha_seleccionada - 1); Listas.espessura_camadas.RemoveAt(linha_seleccionada - 1);
                 // Decrement before reloading so the rebuilt table and the spinner Maximum match
                 // the shorter lists.
                 contador_guardar2--;
@@ -227,7 +227,7 @@ namespace WindowsFormsApplication1
             this.coluna_obra = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_blocos_manto = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_peso_blocos = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.coluna_peso_água = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.coluna_cota_coroamento = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_num_camadas_manto = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_coeficiente_camada = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.coluna_porosidade_camada = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -323,7 +323,7 @@ namespace WindowsFormsApplication1
             this.coluna_obra,
             this.coluna_peso_blocos_manto,
             this.coluna_peso_blocos,
-            this.coluna_peso_água,
+            this.coluna_cota_coroamento,
             this.coluna_num_camadas_manto,
             this.coluna_coeficiente_camada,
             this.coluna_porosidade_camada,
@@ -371,11 +371,11 @@ namespace WindowsFormsApplication1
             this.coluna_peso_blocos.Name = "coluna_peso_blocos";
             this.coluna_peso_blocos.Width = 130;
             // 
-            // coluna_peso_água
+            // coluna_cota_coroamento
             // 
-            this.coluna_peso_água.HeaderText = "Crest Elevation (m)";
-            this.coluna_peso_água.Name = "coluna_peso_água";
-            this.coluna_peso_água.Width = 120;
+            this.coluna_cota_coroamento.HeaderText = "Crest Elevation (m)";
+            this.coluna_cota_coroamento.Name = "coluna_cota_coroamento";
+            this.coluna_cota_coroamento.Width = 120;
             // 
             // coluna_num_camadas_manto
             // 
