@@ -517,7 +517,7 @@ namespace WindowsFormsApplication1
             if (Result_seccao_transversal_acesso == null)
             {
                 Result_seccao_transversal_acesso = new Result_seccao_transversal();
-                Result_seccao_transversal_acesso.teste = this;
+                Result_seccao_transversal_acesso.formulario_Hudson = this;
             }
             Result_seccao_transversal_acesso.Show();
             Result_seccao_transversal_acesso.carregar_resultados();

@@ -134,11 +134,11 @@ namespace WindowsFormsApplication1
             // Rows are dropped on close because the next carregar_resultados call rebuilds the
             // table from the lists and does not clear it first.
             tabela.Rows.Clear();
-            // Reports the shared static count on the form held in teste, so the saved total stays
-            // visible after this window hides.
-            teste.label_num_resultados_guardados2.Text = "NOTE: " + contador_guardar2_ + " Result(s) Saved";
-            teste.label_num_resultados_guardados2.Visible = true;
-            teste.Refresh();
+            // Reports the shared static count on the form held in formulario_Hudson, so the saved
+            // total stays visible after this window hides.
+            formulario_Hudson.label_num_resultados_guardados2.Text = "NOTE: " + contador_guardar2_ + " Result(s) Saved";
+            formulario_Hudson.label_num_resultados_guardados2.Visible = true;
+            formulario_Hudson.Refresh();
         }
     
         private void button_Exportar_Excel_Click(object sender, EventArgs e)
@@ -196,7 +196,7 @@ namespace WindowsFormsApplication1
         /// Gives access to the form whose label is updated on OK; replace it with the caller's
         /// instance to update the visible form rather than the one created here.
         /// </summary>
-        public Hudson_N_Galg teste
+        public Hudson_N_Galg formulario_Hudson
         {
             get { return Hudson_N_Galg_acesso; }
             set { Hudson_N_Galg_acesso = value; }
